@@ -1,0 +1,193 @@
+namespace ZenmeLor.Interop {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Dispatch-only interface. Calls are late bound by DispId, so the method order here does not
+    /// define a vtable layout. The GUID identifies the interface to the server.
+    /// </summary>
+    [GuidAttribute("6AB9F711-0E15-436E-9B67-BFB1F9C18B60")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(2)]
+    public interface IBisComAutoPaymentBankStatement {
+        [DispId(1050112)] [return: MarshalAs(UnmanagedType.IUnknown)] object bcGetServer();
+        [DispId(1050113)] int bcEstablishData();
+        [DispId(1050114)] int bcBindData();
+        [DispId(1050115)] void bcAllocObject([In()] int iObjectID, [In()] int iObjectType, [In()] int iLength);
+        [DispId(1050116)] int bcGetID();
+        [DispId(1050117)] void bcGetValue([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        [DispId(1050118)] void bcGetValues([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050119)] int bcGetValuesFromBusinessComponent([In()] int iBCID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050120)] int bcGetValuesFromBCByObjectID([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050121)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetStr([In()] int iObjectID);
+        [DispId(1050122)] int bcGetInt([In()] int iObjectID);
+        [DispId(1050123)] double bcGetDouble([In()] int iObjectID);
+        [DispId(1050124)] int bcDoesObjectExist([In()] int iObjectID);
+        [DispId(1050125)] short bcGetFieldType([In()] int iObjectID);
+        [DispId(1050126)] int bcGetDataLength([In()] int iObjectID);
+        [DispId(1050127)] int bcIsObjectNumeric([In()] int iObjectID);
+        [DispId(1050128)] void bcGetAllObjectInfo([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrFieldType, [MarshalAs(UnmanagedType.Struct)] out object varrDataLength);
+        [DispId(1050129)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetStrEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050130)] int bcGetIntEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050131)] double bcGetDoubleEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050132)] void bcGetValueEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        [DispId(1050133)] void bcSetValue([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varValue);
+        [DispId(1050134)] void bcSetValues([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varValues);
+        [DispId(1050135)] void bcSetInt([In()] int iObjectID, [In()] int iValue);
+        [DispId(1050136)] void bcSetValueFromStr([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        [DispId(1050137)] void bcSetDouble([In()] int iObjectID, [In()] double dValue);
+        [DispId(1050138)] int bcUpdateInt([In()] int iObjectID, [In()] int iValue);
+        [DispId(1050139)] int bcUpdateDouble([In()] int iObjectID, [In()] double dValue);
+        [DispId(1050140)] int bcUpdateStr([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        [DispId(1050141)] int bcUpdateDate([In()] int iObjectID, [In()] ref System.DateTime pdate);
+        [DispId(1050142)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetLinkedText([In()] int iLinkedObjectID, [In()] int iObjectID);
+        [DispId(1050143)] int bcValidate(out int iErrorMessage);
+        [DispId(1050144)] int bcIsDirty();
+        [DispId(1050145)] void bcSetDirty([In()] int fDirty);
+        [DispId(1050146)] int bcGetObjectStatus();
+        [DispId(1050147)] int bcGetPositionStatus();
+        [DispId(1050148)] void bcGetAllObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int iObjectID);
+        [DispId(1050149)] void bcGetAllConnectedRecords([In()] int iObjectID, [In()] int iTextID, [MarshalAs(UnmanagedType.Struct)] out object varrValue1, [MarshalAs(UnmanagedType.Struct)] out object varrValue2, [In()] int fUseCurrentDataGroup);
+        [DispId(1050150)] int bcGetValuesForObjectID([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrValues, [MarshalAs(UnmanagedType.Struct)] out object varrStrings);
+        [DispId(1050151)] int bcPostRoutine([In()] int iObjectID, out int iMessage);
+        [DispId(1050152)] int bcValueWillBeChanged([In()] int iObjectID);
+        [DispId(1050153)] [return: MarshalAs(UnmanagedType.IUnknown)] object bcClone();
+        [DispId(1050154)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetStrFromForeignValue([In()] int iObjectID, [In()] int iTextID, [In()] [MarshalAs(UnmanagedType.BStr)] string strValue);
+        [DispId(1050155)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetStrFromForeign([In()] int iObjectID, [In()] int iTextID);
+        [DispId(1050156)] void bcSetObjectStatus([In()] int iObjectStatus);
+        [DispId(1050157)] int bcIsFieldEmpty([In()] int iObjectID);
+        [DispId(1050158)] int bcPreRoutine([In()] int iObjectID, out int iMessage);
+        [DispId(1050159)] int bcGetFilterID();
+        [DispId(1050160)] int bcGetSortOrderID();
+        [DispId(1050161)] int bcGetSaveChangesFlag();
+        [DispId(1050162)] void bcSetSaveChangesFlag([In()] int iValue);
+        [DispId(1050163)] int bcClearSaveChangesFlag();
+        [DispId(1050164)] void bcGetChangedObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int fReset);
+        [DispId(1050165)] void bcSetLinkedText([In()] int iLinkedObject, [In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strTemp);
+        [DispId(1050166)] void bcGetPossibleObjectIDsForSelect([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1050167)] int bcExternalEditSave();
+        [DispId(1050168)] void bcGetErrorCode(out int piErrorCode, [MarshalAs(UnmanagedType.BStr)] out string bstrText);
+        [DispId(1050169)] int bcRestoreDataBuffer();
+        [DispId(1050170)] int bcSaveCurrentDataBuffer();
+        [DispId(1050171)] void bcGetConnectedIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1050172)] int bcMakeFreeSearchFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrFilter, [In()] int iObjectID);
+        [DispId(1050173)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetMessageText([In()] int iMessageID);
+        [DispId(1050174)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetObjectName([In()] int iObjectID);
+        [DispId(1050175)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetTableObjectName([In()] int iObjectID);
+        [DispId(1050176)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetTableName([In()] int iTableID);
+        [DispId(1050177)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetTableNameFromObjectID([In()] int iObjectID);
+        [DispId(1050178)] int bcIsExternalRecordChanged();
+        [DispId(1050179)] int bcSetGridPrintComp([In()] int iLevel, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pBisComLevel, [In()] [MarshalAs(UnmanagedType.BStr)] string strFilter, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varrPositions);
+        [DispId(1050180)] void bcReadBinary([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrBuffer);
+        [DispId(1050181)] void bcWriteBinary([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varrBuffer);
+        [DispId(1050182)] void bcGetBinarySize([In()] int iObjectID, out uint pcbNeeded);
+        [DispId(1050183)] void bcBatchMessage([In()] int iMessageID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrText);
+        [DispId(1050184)] [return: MarshalAs(UnmanagedType.BStr)] string bcPutFileStream([In()] [MarshalAs(UnmanagedType.Struct)] object varrFileStream);
+        [DispId(1050185)] int bcGetFileStream([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream);
+        [DispId(1050186)] void bcSetOrderOverrideDefault([In()] [MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        [DispId(1050187)] void bcSetOrderStrOverrideDefault([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1050188)] int bcGetNewMacroObjectID();
+        [DispId(1050189)] void bcSetObjectMacros([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriFormID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriCtrlID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrbstrMacroText);
+        [DispId(1050190)] int bcXMLGetCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int fNoEmptyRecords, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varrExpandForeignKeyObjectIDs);
+        [DispId(1050191)] int bcXMLPutString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML, [MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        [DispId(1050192)] int bcXMLPutIntoCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        [DispId(1050193)] int bcXMLGetRecords([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int iStartIndex, [In()] int iEndIndex, [In()] int fNoEmptyRecords);
+        [DispId(1050194)] int bcXMLAppendCurrentRecord([In()] int fNoEmptyRecords, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs);
+        [DispId(1050195)] [return: MarshalAs(UnmanagedType.BStr)] string bcXMLGetAppendBuffer();
+        [DispId(1050196)] void bcReleaseAddOn();
+        [DispId(1050197)] void bcReleaseServer();
+        [DispId(1050198)] int bcXMLGetRecordsWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfields, [In()] int fNoEmptyRecords, [In()] int fWildSearch, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050199)] int bcXMLGetNewRecordDefaultValuesWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050200)] int bcXMLWriteRecordWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+        [DispId(1050201)] void bcPutFileStreamFromPath([In()] [MarshalAs(UnmanagedType.Struct)] object varrFileStream, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(1050202)] int bcGetFileStreamFromPath([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(1050203)] int bcSetRequestedObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [DispId(1050204)] int bcXMLGetTreeContent([In()] int iFormID, [In()] int iCtrlID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050205)] int bcXMLReport([In()] int iReportID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050206)] int bcXMLGetFormInfo([In()] int iFormID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050207)] int bcXMLGetGridLine([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXMLResult);
+        [DispId(1050208)] void bcGetProtectedEnabledObjectIDs([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrEnable);
+        [DispId(1050209)] [return: MarshalAs(UnmanagedType.Struct)] object bcGetDefaultSearchKeys([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [DispId(1050210)] int bcGetLogo([In()] int iLogoNo, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoData);
+        [DispId(1050211)] int bcSaveLogo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrLogoName, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrLogoData);
+        [DispId(1050212)] int bcGetLogoNames([MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNumbers, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNames);
+        [DispId(1050213)] int bcSetValuesForObjectID([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pdwaValues);
+        [DispId(1050214)] int bcGetStatusForObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrRequestedObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatus, [MarshalAs(UnmanagedType.Struct)] out object pvarrAlternateText);
+        [DispId(1050215)] int bcIsGetStatusForObjectIDsActive();
+        [DispId(1050216)] int bcGetValuesForTreeView([In()] int iObjectID, [In()] int iParentID, [In()] int fExpandAll, [MarshalAs(UnmanagedType.Struct)] out object pdwarrNodeID, [MarshalAs(UnmanagedType.Struct)] out object pdwarrParentID, [MarshalAs(UnmanagedType.Struct)] out object pstrarrText, [MarshalAs(UnmanagedType.Struct)] out object pfarrChecked, [MarshalAs(UnmanagedType.Struct)] out object pstrarrNodeData, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSortRule, [MarshalAs(UnmanagedType.Struct)] out object pdwarrIcon, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSelectedIcon);
+        [DispId(1050217)] int bcGetStatusRequieredFields([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusForField, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusText);
+        [DispId(1050224)] int bcGetRecordColorColumn();
+        [DispId(1050225)] void bcSetUniqueFormIdentifier([In()] int iUniqueFormIdentifier);
+        [DispId(1050226)] System.DateTime bcGetTimeStamp([In()] int iObjectID);
+        [DispId(1050227)] void bcSetTimeStamp([In()] int iObjectID, [In()] System.DateTime dValue);
+        [DispId(1050228)] int bcEstablishDataEx([In()] int iUniqueDatabaseID);
+        [DispId(1050229)] int bcDoesObjectExistEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrJoinPath);
+        [DispId(1050230)] void bcReportAddOnProgress([In()] int id, [In()] [MarshalAs(UnmanagedType.BStr)] string description);
+        [DispId(1050231)] void bcSetTempFileName([In()] [MarshalAs(UnmanagedType.BStr)] string tempFileName);
+        [DispId(1050232)] int bcIsPostRoutineReturnValueOK([In()] int iReturn, [In()] int iMessage, [In()] int iObjectID);
+        [DispId(1050233)] [return: MarshalAs(UnmanagedType.BStr)] string bcGenericInterfaceMethod([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrInput);
+        [DispId(1050234)] void bcGetAllObjectsJoinPaths([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths);
+        [DispId(1050235)] int bcRefreshValues([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [DispId(1050236)] [return: MarshalAs(UnmanagedType.BStr)] string bcGetPrintFileAttachments();
+        [DispId(1050237)] void bcGetSearchFilterStr([In()] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1050238)] void bcGetSearchExtraFilterStr([In()] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1050239)] int bcGetValuesFromBCByObjectIDEx([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050240)] void bcGetRequiredObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        /// <summary>
+        /// Report members from 1050368, identical to IBisComReport.
+        /// </summary>
+        [DispId(1050368)] int bcGetFirstReportLine(out int iTypeOfDetailLine);
+        [DispId(1050369)] int bcGetLastReportLine(out int iTypeOfDetailLine);
+        [DispId(1050370)] int bcGetNextReportLine(out int iTypeOfDetailLine);
+        [DispId(1050371)] int bcGetPrevReportLine(out int iTypeOfDetailLine);
+        [DispId(1050372)] int bcGetCurrReportLine(out int iTypeOfDetailLine);
+        [DispId(1050373)] void bcSetServer([In()] [MarshalAs(UnmanagedType.IUnknown)] ref object pServer, [In()] ref uint pServerObject);
+        [DispId(1050374)] int bcSetReportFilter([In()] [MarshalAs(UnmanagedType.Struct)] object varrFilter);
+        [DispId(1050375)] void bcSetReportOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1050376)] void bcGetSelectArray([MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+        [DispId(1050377)] void bcInitReport();
+        [DispId(1050378)] void bcReportBreakObjects([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectsIDs);
+        [DispId(1050379)] void bcPrePrintBreakHeader([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+        [DispId(1050380)] void bcPrePrintBreakFooter([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+        [DispId(1050381)] void bcPreStartOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+        [DispId(1050382)] void bcPreEndOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+        [DispId(1050383)] int bcPrePrintField([In()] int iObjectID);
+        [DispId(1050384)] int bcPrePrintGiro();
+        [DispId(1050385)] int bcForceNewPage();
+        [DispId(1050386)] int bcIsBreakForced();
+        [DispId(1050387)] int bcAddJoiningFieldsFromRequestedObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+        [DispId(1050388)] void bcSetFirstReportLineCalled();
+        [DispId(1050389)] int bcGetBreakFooterLine([In()] int iBreakLevel, [In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+        /// <summary>
+        /// Batch members from 1050624, identical to IBisComBatch.
+        /// </summary>
+        [DispId(1050624)] void bcSuspendThread();
+        [DispId(1050625)] void bcResumeThread();
+        [DispId(1050626)] void bcCancelBatchJob();
+        [DispId(1050627)] void bcReleaseJobLock();
+        [DispId(1050628)] void bcDoBatchJob();
+        [DispId(1050629)] void bcTerminateBatchJob();
+        [DispId(1050630)] int bcInitBatchJob();
+        [DispId(1050631)] int bcStartBatchJob([In()] [MarshalAs(UnmanagedType.IDispatch)] object pClient);
+        [DispId(1050632)] int bcWaitIfJobIsBusy([In()] int fDoNotWait);
+        [DispId(1050633)] int bcGetReportFormID([In()] int iTypeOfJob, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter, [MarshalAs(UnmanagedType.BStr)] out string bstrText, out int iNoOfPrintCopies);
+        [DispId(1050634)] int bcGetRecordInFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter, [MarshalAs(UnmanagedType.Struct)] out object pvarrValues);
+        [DispId(1050635)] void bcJobStartingAck();
+        [DispId(1050636)] void bcJobPostInitAck();
+        [DispId(1050637)] int bcGetBatchStatus();
+        [DispId(1050638)] void bcSetBatchNoAck();
+        [DispId(1050639)] void bcSetLoPriBatch();
+        /// <summary>
+        /// Reconciliation and deletion members exist only on this interface, with DispIds from
+        /// 3170560.
+        /// </summary>
+        [DispId(3170560)] int bcMakeReconciliationMatchChain([In()] int iChainHeadNo, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrGL, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrBS);
+        [DispId(3170561)] int bcCancelReconciliationMatchChain([In()] int iChainHeadNo);
+        [DispId(3170562)] int bcApproveReconciliationPeriod([In()] int iBankPeriodNo);
+        [DispId(3170563)] int bcCancelReconciliationPeriodApproval([In()] int iBankPeriodNo);
+        [DispId(3170564)] int bcIsPossibleToApprovePeriod([In()] int iBankPeriodNo);
+        [DispId(3170565)] int bcIsPossibleToCancelPeriodApproval([In()] int iBankPeriodNo);
+        [DispId(3170566)] int bcCancelSelectedReconciliationMatchChains([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrHeads);
+        [DispId(3170567)] int bcDeleteSelectedBankTrans([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrTrans);
+    }
+}

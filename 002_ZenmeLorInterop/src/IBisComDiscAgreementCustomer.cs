@@ -1,0 +1,732 @@
+namespace ZenmeLor.Interop
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM interop declaration only: the runtime binds calls to an existing COM object through this
+    /// GUID, so the GUID, the declared base interface and the order of members must stay as they
+    /// are. Inserting, removing or reordering a member shifts every later vtable slot and sends
+    /// calls to the wrong native method. The TypeLibType flags mark the interface as dispatchable,
+    /// and each DispId has to keep matching the server's type library so late-bound callers reach
+    /// the same method.
+    /// </summary>
+    [ComImport, Guid("3912EC93-E897-11D0-9B30-10005A742BB1"), TypeLibType((short) 0x1040)]
+    public interface IBisComDiscAgreementCustomer : IBisComNavigateMulti
+    {
+        /// <summary>
+        /// The server comes back as a bare IUnknown, so callers must cast it to whatever interface
+        /// they need; a failed cast throws InvalidCastException.
+        /// </summary>
+        [DispId(1050112)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object bcGetServer();
+        [DispId(1050113)]
+        int bcEstablishData();
+        [DispId(1050114)]
+        int bcBindData();
+        [DispId(1050115)]
+        void bcAllocObject([In] int iObjectID, [In] int iObjectType, [In] int iLength);
+        [DispId(1050116)]
+        int bcGetID();
+        /// <summary>
+        /// Values cross the boundary as VARIANTs (UnmanagedType.Struct) and arrive here as object.
+        /// The runtime type depends on the field, so callers must check or convert it rather than
+        /// assume one CLR type.
+        /// </summary>
+        [DispId(1050117)]
+        void bcGetValue([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        [DispId(1050118)]
+        void bcGetValues([In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050119)]
+        int bcGetValuesFromBusinessComponent([In] int iBCID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050120)]
+        int bcGetValuesFromBCByObjectID([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        /// <summary>
+        /// A BSTR return is copied into a managed string and the native BSTR is freed by the
+        /// marshaller, so the caller owns nothing to release.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050121)]
+        string bcGetStr([In] int iObjectID);
+        [DispId(1050122)]
+        int bcGetInt([In] int iObjectID);
+        [DispId(1050123)]
+        double bcGetDouble([In] int iObjectID);
+        [DispId(1050124)]
+        int bcDoesObjectExist([In] int iObjectID);
+        [DispId(1050125)]
+        short bcGetFieldType([In] int iObjectID);
+        [DispId(1050126)]
+        int bcGetDataLength([In] int iObjectID);
+        [DispId(1050127)]
+        int bcIsObjectNumeric([In] int iObjectID);
+        [DispId(1050128)]
+        void bcGetAllObjectInfo([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrFieldType, [MarshalAs(UnmanagedType.Struct)] out object varrDataLength);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050129)]
+        string bcGetStrEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050130)]
+        int bcGetIntEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050131)]
+        double bcGetDoubleEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        [DispId(1050132)]
+        void bcGetValueEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string strJoinPath, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        /// <summary>
+        /// varValue is passed by reference as a VARIANT, so the callee may write a changed value
+        /// back into the caller's variable.
+        /// </summary>
+        [DispId(1050133)]
+        void bcSetValue([In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] ref object varValue);
+        [DispId(1050134)]
+        void bcSetValues([In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] object varValues);
+        [DispId(1050135)]
+        void bcSetInt([In] int iObjectID, [In] int iValue);
+        [DispId(1050136)]
+        void bcSetValueFromStr([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        [DispId(1050137)]
+        void bcSetDouble([In] int iObjectID, [In] double dValue);
+        [DispId(1050138)]
+        int bcUpdateInt([In] int iObjectID, [In] int iValue);
+        [DispId(1050139)]
+        int bcUpdateDouble([In] int iObjectID, [In] double dValue);
+        [DispId(1050140)]
+        int bcUpdateStr([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        /// <summary>
+        /// pdate is passed by reference, so a DateTime variable is required, not a literal
+        /// expression.
+        /// </summary>
+        [DispId(1050141)]
+        int bcUpdateDate([In] int iObjectID, [In] ref DateTime pdate);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050142)]
+        string bcGetLinkedText([In] int iLinkedObjectID, [In] int iObjectID);
+        [DispId(1050143)]
+        int bcValidate(out int iErrorMessage);
+        [DispId(1050144)]
+        int bcIsDirty();
+        [DispId(1050145)]
+        void bcSetDirty([In] int fDirty);
+        [DispId(1050146)]
+        int bcGetObjectStatus();
+        [DispId(1050147)]
+        int bcGetPositionStatus();
+        [DispId(1050148)]
+        void bcGetAllObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In] int iObjectID);
+        /// <summary>
+        /// fUseCurrentDataGroup is an int flag in the COM signature; by COM BOOL convention pass 0
+        /// for false and nonzero for true. The same applies to every parameter here prefixed with
+        /// f.
+        /// </summary>
+        [DispId(1050149)]
+        void bcGetAllConnectedRecords([In] int iObjectID, [In] int iTextID, [MarshalAs(UnmanagedType.Struct)] out object varrValue1, [MarshalAs(UnmanagedType.Struct)] out object varrValue2, [In] int fUseCurrentDataGroup);
+        [DispId(1050150)]
+        int bcGetValuesForObjectID([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrValues, [MarshalAs(UnmanagedType.Struct)] out object varrStrings);
+        [DispId(1050151)]
+        int bcPostRoutine([In] int iObjectID, out int iMessage);
+        [DispId(1050152)]
+        int bcValueWillBeChanged([In] int iObjectID);
+        [DispId(1050153)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object bcClone();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050154)]
+        string bcGetStrFromForeignValue([In] int iObjectID, [In] int iTextID, [In, MarshalAs(UnmanagedType.BStr)] string strValue);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050155)]
+        string bcGetStrFromForeign([In] int iObjectID, [In] int iTextID);
+        [DispId(1050156)]
+        void bcSetObjectStatus([In] int iObjectStatus);
+        [DispId(1050157)]
+        int bcIsFieldEmpty([In] int iObjectID);
+        [DispId(1050158)]
+        int bcPreRoutine([In] int iObjectID, out int iMessage);
+        [DispId(1050159)]
+        int bcGetFilterID();
+        [DispId(1050160)]
+        int bcGetSortOrderID();
+        [DispId(1050161)]
+        int bcGetSaveChangesFlag();
+        [DispId(1050162)]
+        void bcSetSaveChangesFlag([In] int iValue);
+        [DispId(1050163)]
+        int bcClearSaveChangesFlag();
+        [DispId(1050164)]
+        void bcGetChangedObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In] int fReset);
+        [DispId(1050165)]
+        void bcSetLinkedText([In] int iLinkedObject, [In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string strTemp);
+        [DispId(1050166)]
+        void bcGetPossibleObjectIDsForSelect([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1050167)]
+        int bcExternalEditSave();
+        [DispId(1050168)]
+        void bcGetErrorCode(out int piErrorCode, [MarshalAs(UnmanagedType.BStr)] out string bstrText);
+        [DispId(1050169)]
+        int bcRestoreDataBuffer();
+        [DispId(1050170)]
+        int bcSaveCurrentDataBuffer();
+        [DispId(1050171)]
+        void bcGetConnectedIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1050172)]
+        int bcMakeFreeSearchFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrFilter, [In] int iObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050173)]
+        string bcGetMessageText([In] int iMessageID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050174)]
+        string bcGetObjectName([In] int iObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050175)]
+        string bcGetTableObjectName([In] int iObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050176)]
+        string bcGetTableName([In] int iTableID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050177)]
+        string bcGetTableNameFromObjectID([In] int iObjectID);
+        [DispId(1050178)]
+        int bcIsExternalRecordChanged();
+        [DispId(1050179)]
+        int bcSetGridPrintComp([In] int iLevel, [In, MarshalAs(UnmanagedType.IUnknown)] object pBisComLevel, [In, MarshalAs(UnmanagedType.BStr)] string strFilter, [In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] object varrPositions);
+        [DispId(1050180)]
+        void bcReadBinary([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrBuffer);
+        [DispId(1050181)]
+        void bcWriteBinary([In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] object varrBuffer);
+        /// <summary>
+        /// pcbNeeded is an unsigned 32-bit count, so sizes at or above 2^31 do not fit an int
+        /// without overflow; convert with care.
+        /// </summary>
+        [DispId(1050182)]
+        void bcGetBinarySize([In] int iObjectID, out uint pcbNeeded);
+        [DispId(1050183)]
+        void bcBatchMessage([In] int iMessageID, [In, MarshalAs(UnmanagedType.BStr)] string bstrText);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050184)]
+        string bcPutFileStream([In, MarshalAs(UnmanagedType.Struct)] object varrFileStream);
+        [DispId(1050185)]
+        int bcGetFileStream([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream);
+        [DispId(1050186)]
+        void bcSetOrderOverrideDefault([In, MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        [DispId(1050187)]
+        void bcSetOrderStrOverrideDefault([In, MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1050188)]
+        int bcGetNewMacroObjectID();
+        [DispId(1050189)]
+        void bcSetObjectMacros([In, MarshalAs(UnmanagedType.Struct)] ref object pvarriFormID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarriCtrlID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarriObjectID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarrbstrMacroText);
+        /// <summary>
+        /// fNoEmptyRecords and the two object-ID arrays are in-parameters; the XML comes back
+        /// through the out string.
+        /// </summary>
+        [DispId(1050190)]
+        int bcXMLGetCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In] int fNoEmptyRecords, [In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] object varrExpandForeignKeyObjectIDs);
+        [DispId(1050191)]
+        int bcXMLPutString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML, [MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        [DispId(1050192)]
+        int bcXMLPutIntoCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        /// <summary>
+        /// iStartIndex and iEndIndex pick the slice of records to serialise, for example 0 and 9
+        /// for the first ten, if the indices are zero-based and inclusive.
+        /// </summary>
+        [DispId(1050193)]
+        int bcXMLGetRecords([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In] int iStartIndex, [In] int iEndIndex, [In] int fNoEmptyRecords);
+        [DispId(1050194)]
+        int bcXMLAppendCurrentRecord([In] int fNoEmptyRecords, [In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050195)]
+        string bcXMLGetAppendBuffer();
+        [DispId(1050196)]
+        void bcReleaseAddOn();
+        [DispId(1050197)]
+        void bcReleaseServer();
+        [DispId(1050198)]
+        int bcXMLGetRecordsWithFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfields, [In] int fNoEmptyRecords, [In] int fWildSearch, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050199)]
+        int bcXMLGetNewRecordDefaultValuesWithFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050200)]
+        int bcXMLWriteRecordWithFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+        [DispId(1050201)]
+        void bcPutFileStreamFromPath([In, MarshalAs(UnmanagedType.Struct)] object varrFileStream, [In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(1050202)]
+        int bcGetFileStreamFromPath([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream, [In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(1050203)]
+        int bcSetRequestedObjectIDs([In, MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [DispId(1050204)]
+        int bcXMLGetTreeContent([In] int iFormID, [In] int iCtrlID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050205)]
+        int bcXMLReport([In] int iReportID, [In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In, MarshalAs(UnmanagedType.BStr)] string bstrOrder, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050206)]
+        int bcXMLGetFormInfo([In] int iFormID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        [DispId(1050207)]
+        int bcXMLGetGridLine([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXMLResult);
+        [DispId(1050208)]
+        void bcGetProtectedEnabledObjectIDs([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrEnable);
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(1050209)]
+        object bcGetDefaultSearchKeys([In, MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [DispId(1050210)]
+        int bcGetLogo([In] int iLogoNo, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoData);
+        [DispId(1050211)]
+        int bcSaveLogo([In, MarshalAs(UnmanagedType.BStr)] string bstrLogoName, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarrLogoData);
+        [DispId(1050212)]
+        int bcGetLogoNames([MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNumbers, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNames);
+        [DispId(1050213)]
+        int bcSetValuesForObjectID([In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] ref object pdwaValues);
+        [DispId(1050214)]
+        int bcGetStatusForObjectIDs([In, MarshalAs(UnmanagedType.Struct)] ref object pvarrRequestedObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatus, [MarshalAs(UnmanagedType.Struct)] out object pvarrAlternateText);
+        [DispId(1050215)]
+        int bcIsGetStatusForObjectIDsActive();
+        [DispId(1050216)]
+        int bcGetValuesForTreeView([In] int iObjectID, [In] int iParentID, [In] int fExpandAll, [MarshalAs(UnmanagedType.Struct)] out object pdwarrNodeID, [MarshalAs(UnmanagedType.Struct)] out object pdwarrParentID, [MarshalAs(UnmanagedType.Struct)] out object pstrarrText, [MarshalAs(UnmanagedType.Struct)] out object pfarrChecked, [MarshalAs(UnmanagedType.Struct)] out object pstrarrNodeData, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSortRule, [MarshalAs(UnmanagedType.Struct)] out object pdwarrIcon, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSelectedIcon);
+        [DispId(1050217)]
+        int bcGetStatusRequieredFields([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusForField, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusText);
+        [DispId(1050224)]
+        int bcGetRecordColorColumn();
+        [DispId(1050225)]
+        void bcSetUniqueFormIdentifier([In] int iUniqueFormIdentifier);
+        /// <summary>
+        /// DateTime crosses as an OLE Automation DATE, which is a double of days since 30 December
+        /// 1899. Its precision is coarser than DateTime ticks, so sub-millisecond parts may not
+        /// survive a round trip through bcSetTimeStamp.
+        /// </summary>
+        [DispId(1050226)]
+        DateTime bcGetTimeStamp([In] int iObjectID);
+        [DispId(1050227)]
+        void bcSetTimeStamp([In] int iObjectID, [In] DateTime dValue);
+        [DispId(1050228)]
+        int bcEstablishDataEx([In] int iUniqueDatabaseID);
+        [DispId(1050229)]
+        int bcDoesObjectExistEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrJoinPath);
+        [DispId(1050230)]
+        void bcReportAddOnProgress([In] int id, [In, MarshalAs(UnmanagedType.BStr)] string description);
+        [DispId(1050231)]
+        void bcSetTempFileName([In, MarshalAs(UnmanagedType.BStr)] string tempFileName);
+        [DispId(1050232)]
+        int bcIsPostRoutineReturnValueOK([In] int iReturn, [In] int iMessage, [In] int iObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050233)]
+        string bcGenericInterfaceMethod([MarshalAs(UnmanagedType.BStr), In] string bstrName, [MarshalAs(UnmanagedType.BStr), In] string bstrInput);
+        [DispId(1050234)]
+        void bcGetAllObjectsJoinPaths([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths);
+        [DispId(1050235)]
+        int bcRefreshValues([In, MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1050236)]
+        string bcGetPrintFileAttachments();
+        [DispId(1050237)]
+        void bcGetSearchFilterStr([In] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1050238)]
+        void bcGetSearchExtraFilterStr([In] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1050239)]
+        int bcGetValuesFromBCByObjectIDEx([In] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1050240)]
+        void bcGetRequiredObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1050368)]
+        int bcGetFirstReportLine(out int iTypeOfDetailLine);
+        [DispId(1050369)]
+        int bcGetLastReportLine(out int iTypeOfDetailLine);
+        [DispId(1050370)]
+        int bcGetNextReportLine(out int iTypeOfDetailLine);
+        [DispId(1050371)]
+        int bcGetPrevReportLine(out int iTypeOfDetailLine);
+        [DispId(1050372)]
+        int bcGetCurrReportLine(out int iTypeOfDetailLine);
+        /// <summary>
+        /// Both arguments are ref. pServer is marshalled as IUnknown and pServerObject as an
+        /// unsigned 32-bit value, so callers need variables of exactly those types.
+        /// </summary>
+        [DispId(1050373)]
+        void bcSetServer([In, MarshalAs(UnmanagedType.IUnknown)] ref object pServer, [In] ref uint pServerObject);
+        [DispId(1050374)]
+        int bcSetReportFilter([In, MarshalAs(UnmanagedType.Struct)] object varrFilter);
+        [DispId(1050375)]
+        void bcSetReportOrder([In, MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1050376)]
+        void bcGetSelectArray([MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+        [DispId(1050377)]
+        void bcInitReport();
+        [DispId(1050378)]
+        void bcReportBreakObjects([In, MarshalAs(UnmanagedType.Struct)] object varrObjectsIDs);
+        [DispId(1050379)]
+        void bcPrePrintBreakHeader([In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] object varValue);
+        [DispId(1050380)]
+        void bcPrePrintBreakFooter([In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] object varValue);
+        [DispId(1050381)]
+        void bcPreStartOfPage([In] int iCurrentPage, out int iTypeOfDetailLine);
+        [DispId(1050382)]
+        void bcPreEndOfPage([In] int iCurrentPage, out int iTypeOfDetailLine);
+        [DispId(1050383)]
+        int bcPrePrintField([In] int iObjectID);
+        [DispId(1050384)]
+        int bcPrePrintGiro();
+        [DispId(1050385)]
+        int bcForceNewPage();
+        [DispId(1050386)]
+        int bcIsBreakForced();
+        [DispId(1050387)]
+        int bcAddJoiningFieldsFromRequestedObjectIDs([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+        [DispId(1050388)]
+        void bcSetFirstReportLineCalled();
+        [DispId(1050389)]
+        int bcGetBreakFooterLine([In] int iBreakLevel, [In] int iObjectID, [In, MarshalAs(UnmanagedType.Struct)] object varValue);
+        /// <summary>
+        /// The DispId jumps here, and again at the record and line sections, showing that the
+        /// server groups its members into numbered ranges. Each value must still match the server
+        /// exactly.
+        /// </summary>
+        [DispId(1051136)]
+        int bcGetDBTableID([In] int iObjectID);
+        [DispId(1051137)]
+        void bcAddMoreColumns([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] ref object varrBindIDs);
+        [DispId(1051138)]
+        void bcAddColumnsJoinPath([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] ref object varrJoinPaths);
+        [DispId(1051139)]
+        void bcActivateRelations();
+        [DispId(1051140)]
+        void bcSetUpConnections();
+        [DispId(1051141)]
+        int bcAddNew();
+        [DispId(1051142)]
+        int bcAddNewEx([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+        [DispId(1051143)]
+        int bcDeleteEqual();
+        [DispId(1051144)]
+        void bcInitData();
+        [DispId(1051145)]
+        int bcAutoCreateNewRecord();
+        [DispId(1051146)]
+        int bcIncrementPrimaryKey();
+        [DispId(1051147)]
+        int bcDoesRecordExist();
+        [DispId(1051148)]
+        int bcSaveRecord();
+        [DispId(1051149)]
+        int bcCancelRecord();
+        [DispId(1051150)]
+        int bcNewRecord();
+        [DispId(1051151)]
+        int bcFetchEqual();
+        [DispId(1051152)]
+        int bcFetchEqualEx([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In] int fEdit);
+        [DispId(1051153)]
+        int bcAbsoluteFetchFirst([In] int fEdit);
+        [DispId(1051154)]
+        int bcFetchFirst([In] int fEdit);
+        [DispId(1051155)]
+        int bcFetchNext([In] int fEdit);
+        [DispId(1051156)]
+        int bcFetchNextRequeryAllowed([In] int iObjectID, [In] int fEdit);
+        [DispId(1051157)]
+        int bcFetchPrevious([In] int fEdit);
+        [DispId(1051158)]
+        int bcFetchPreviousRequeryAllowed([In] int iObjectID, [In] int fEdit);
+        [DispId(1051159)]
+        int bcFetchLast([In] int fEdit);
+        [DispId(1051160)]
+        int bcAbsoluteFetchLast([In] int fEdit);
+        [DispId(1051161)]
+        void bcGetKeyFields([MarshalAs(UnmanagedType.Struct)] out object varrKeyFields, [In] int iObjectID);
+        [DispId(1051162)]
+        int bcGetKeyField();
+        [DispId(1051163)]
+        void bcGetForeignKeys([MarshalAs(UnmanagedType.Struct)] out object varrForeignKeys, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In] int iObjectID);
+        [DispId(1051164)]
+        int bcValidateForeignKey([In] int iObjectID);
+        [DispId(1051165)]
+        int bcDoesForeignKeyExist([In] int iObjectID);
+        [DispId(1051166)]
+        int bcIsRecordChanged();
+        [DispId(1051167)]
+        int bcCanRecordBeDeleted([MarshalAs(UnmanagedType.BStr)] out string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrHeading);
+        [DispId(1051168)]
+        int bcQuestionOnDelete([MarshalAs(UnmanagedType.BStr)] out string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrHeading);
+        [DispId(1051169)]
+        int bcFetchAt([In] int iRow, [In] int fEdit);
+        [DispId(1051170)]
+        void bcGetOrder([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        [DispId(1051171)]
+        void bcSetOrder([In, MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        [DispId(1051172)]
+        void bcSetOrderStr([In, MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1051173)]
+        int bcSetFilterRequery([In, MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        [DispId(1051174)]
+        int bcSetFilterRequeryStr([In, MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051175)]
+        string bcGetFilterStr();
+        [DispId(1051176)]
+        void bcGetFilter([MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+        [DispId(1051177)]
+        int bcRequery();
+        [DispId(1051178)]
+        int bcGetNoOfRecords();
+        [DispId(1051179)]
+        double bcGetSumOfObjectID([In] int iObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051180)]
+        string bcGetStrFromForeignField([In] int iObjectID, [In] int iValueObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051181)]
+        string bcGetStrFromForeignFieldEx([In] int iObjectID, [In] int iValueObjectID, [MarshalAs(UnmanagedType.BStr)] out string bstrPrimaryKeyValue);
+        [DispId(1051182)]
+        int bcGetDefaultSearchFilter([In] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1051183)]
+        int bcEdit();
+        [DispId(1051184)]
+        int bcUpdate();
+        [DispId(1051185)]
+        int bcExecuteSQL([In, MarshalAs(UnmanagedType.BStr)] string bstrText);
+        [DispId(1051186)]
+        int bcAddJoiningFields();
+        /// <summary>
+        /// fTransact and fRollBack are int flags; pass 0 or nonzero.
+        /// </summary>
+        [DispId(1051187)]
+        int bcEndTransaction([In] int fTransact, [In] int fRollBack);
+        [DispId(1051188)]
+        int bcSetIgnoreKeyField([In] int fValue);
+        [DispId(1051189)]
+        int bcSetDefaultValuesActive([In] int fValue);
+        /// <summary>
+        /// pvarrValues is passed by reference as a VARIANT array of key values to lock for
+        /// iTableID.
+        /// </summary>
+        [DispId(1051190)]
+        int bcExplicitLock([In] int iTableID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarrValues);
+        [DispId(1051191)]
+        int bcExplicitUnLock();
+        [DispId(1051192)]
+        int bcActivateNotesLogging();
+        [DispId(1051193)]
+        int bcGetNoteTableID();
+        [DispId(1051194)]
+        int bcGetNoteKeyID();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051195)]
+        string bcGetNoteKeyStr();
+        [DispId(1051196)]
+        int bcGetFirstNoteFromCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrReturn);
+        [DispId(1051197)]
+        int bcGetNextNoteFromCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrReturn);
+        [DispId(1051198)]
+        int bcActivateColorMark();
+        [DispId(1051199)]
+        int bcSetColorMark([In, MarshalAs(UnmanagedType.BStr)] string bstrKey, [In] int iMarkNo);
+        /// <summary>
+        /// The SQL date and timestamp helpers take DateTime by reference, so a local variable must
+        /// be supplied.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051200)]
+        string bcGetSQLDateStr([In] ref DateTime pdate);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051201)]
+        string bcGetSQLTimeStampStr([In] ref DateTime pdate);
+        [DispId(1051202)]
+        int bcGetRecordMarkForKey([In, MarshalAs(UnmanagedType.BStr)] string bstrKey);
+        [DispId(1051203)]
+        int bcFindFilterFromSelectString([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSelect, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1051204)]
+        int bcFindFilterFromSelectStringEx([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSelect, [MarshalAs(UnmanagedType.Struct)] out object pbstrFilter);
+        [DispId(1051205)]
+        int bcSetInitialValues();
+        [DispId(1051206)]
+        void bcSetUpdateUtilityBitsActive([In] int fActive);
+        [DispId(1051207)]
+        void bcSetReadOnly([In] int iObjectID, [In] int fReadOnly);
+        [DispId(1051208)]
+        int bcGetDDEType([In, MarshalAs(UnmanagedType.BStr)] ref string pbstrCommand);
+        [DispId(1051209)]
+        void bcGetDDEValue([In, MarshalAs(UnmanagedType.BStr)] ref string pbstrCommand, [MarshalAs(UnmanagedType.Struct)] out object varrRetVal);
+        [DispId(1051210)]
+        int bcIsDDEAllowed();
+        [DispId(1051211)]
+        void bcAllowDDE([In] ref int pDDEAllowed);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051212)]
+        string bcGenerateDDEString([In, MarshalAs(UnmanagedType.Struct)] ref object pvarrElements);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051213)]
+        string bcGetDBMSName();
+        [DispId(1051214)]
+        int bcExplicitLockWithExcluding([In] int iTableID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarrValues, [MarshalAs(UnmanagedType.Struct)] out object pvarrNotLockedValues);
+        [DispId(1051215)]
+        int bcSetFilterDB([In, MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        [DispId(1051216)]
+        int bcSetFilterDBStr([In, MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        [DispId(1051217)]
+        void bcCopyFromForeignTable([In] int iDataGroupID, [In] int iFromObjectID, [In] int iToObjectID);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051218)]
+        string bcGetKeyValueFromSubstituteKey([In] int iSubstituteKey, [In, MarshalAs(UnmanagedType.BStr)] string bstrKeyValue);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051219)]
+        string bcGetSubstituteKeyValue([In] int iSubstituteKey, [In] int iObjectID);
+        /// <summary>
+        /// Every array argument is ref. varrObjectID and varrValues are matched up position by
+        /// position, and fDoRequery is an int flag.
+        /// </summary>
+        [DispId(1051220)]
+        int bcSetCurrentRecord([In] int fNew, [In, MarshalAs(UnmanagedType.Struct)] ref object varrKeyValues, [In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectID, [In, MarshalAs(UnmanagedType.Struct)] ref object varrValues, [In] int fDoRequery);
+        [DispId(1051221)]
+        int bcSetMaxRecordsReturn([In] int iMaxRecords);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051222)]
+        string bcGetOrderStr();
+        [DispId(1051223)]
+        int bcNewRecordNoEdit();
+        [DispId(1051224)]
+        int bcSetValuesFromDefaultFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+        [DispId(1051225)]
+        int bcSetFilterRequeryFromID([In, MarshalAs(UnmanagedType.BStr)] string bstrSqlFilter, [In] int iFilterID);
+        [DispId(1051232)]
+        int bcGetFilterStrFromSelects([In, MarshalAs(UnmanagedType.Struct)] object varrTexts, [In, MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] object varrJoinPaths, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1051233)]
+        int bcGetFilterStrFromSelect([In, MarshalAs(UnmanagedType.BStr)] string bstrText, [In] int iObjectID, [In] int iLinkedID, [In, MarshalAs(UnmanagedType.BStr)] string bstrJoinPath, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        [DispId(1051234)]
+        int bcAddNewWithNoReposition();
+        [DispId(1051235)]
+        int bcSetExcludeInactiveRecords([In] int iValue);
+        [DispId(1051236)]
+        int bcBeginTransaction();
+        [DispId(1051237)]
+        int bcCommitTransaction();
+        [DispId(1051238)]
+        int bcRollbackTransaction();
+        /// <summary>
+        /// The out VARIANT holds a SAFEARRAY; read it as object[] or as a typed array depending on
+        /// what the server returns.
+        /// </summary>
+        [DispId(1051239)]
+        int bcGetAllRecordsInFilter([In, MarshalAs(UnmanagedType.BStr)] string bstrFilter, [MarshalAs(UnmanagedType.Struct)] out object pvarrValues, [In] int iObjectID);
+        [DispId(1051240)]
+        int bcUpdateColumnValueInRecords([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSetValue, [In, MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051241)]
+        string bcGetCompleteStrFilter();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051242)]
+        string bcGetFromClause();
+        [DispId(1051243)]
+        void bcAddDefaultSearchFilter([In] int iObjectID, [In, MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+        [DispId(1051244)]
+        int bcGetTableNoOfRecords([In] int iTableID, [In, MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+        [DispId(1051245)]
+        int bcGetCurrentRowPos();
+        [DispId(1051246)]
+        void bcRemoveColumnsJoinPath([In, MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In, MarshalAs(UnmanagedType.Struct)] ref object varrJoinPaths);
+        [DispId(1051247)]
+        int bcExplicitUnLockEx([In] int iTableID, [In, MarshalAs(UnmanagedType.Struct)] ref object pvarrValues);
+        [DispId(1051248)]
+        int bcSaveMetaData();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051249)]
+        string bcGetTableAlias([In, MarshalAs(UnmanagedType.BStr)] string bstrTableName, [In] int isExternalTable, [In] int iJoinObjectId);
+        [DispId(1051250)]
+        void bcSetForeignKeyConstraintIgnoredForJoining([In] int value);
+        /// <summary>
+        /// The line methods work on the line collection under the current record, and iLineNo picks
+        /// a line by index.
+        /// </summary>
+        [DispId(1051392)]
+        int bcFetchFirstLine();
+        [DispId(1051393)]
+        int bcFetchNextLine();
+        [DispId(1051394)]
+        int bcFetchPreviousLine();
+        [DispId(1051395)]
+        int bcFetchLastLine();
+        [DispId(1051396)]
+        int bcFetchLine([In] int iLineNo);
+        [DispId(1051397)]
+        int bcAddNewLine();
+        [DispId(1051398)]
+        int bcEditLine();
+        [DispId(1051399)]
+        int bcSaveLine();
+        [DispId(1051400)]
+        int bcDeleteLine([In] int iLineNo);
+        [DispId(1051401)]
+        int bcInsertLine([In] int iLineNo);
+        [DispId(1051402)]
+        int bcGetNoOfLines();
+        [DispId(1051403)]
+        int bcGetMultiObjectStatus();
+        /// <summary>
+        /// These members take a real bool. With [In] and no MarshalAs, interop marshals it as a
+        /// 4-byte Win32 BOOL rather than VARIANT_BOOL. Changing the declaration would break the
+        /// call.
+        /// </summary>
+        [DispId(1051404)]
+        int bcUpdateSums([In] bool boolAdd, [In] int iObjectID);
+        [DispId(1051405)]
+        int bcUpdateAddedLine();
+        [DispId(1051406)]
+        int bcFinishMultiEditing([In] bool boolCancel);
+        [DispId(1051407)]
+        void bcClearRestoreArrays();
+        /// <summary>
+        /// The return is a bool marshalled as a 4-byte Win32 BOOL, unlike the int flags elsewhere.
+        /// </summary>
+        [DispId(1051408)]
+        bool bcIsLineBlank();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1051409)]
+        string bcGetStrFromLine([In] int iObjectID, [In] int iLine);
+        [DispId(1051410)]
+        int bcGetNoOfInsertedLines();
+        [DispId(1051411)]
+        int bcGetAllStrFromLine([In] int iLine, [MarshalAs(UnmanagedType.Struct)] out object varrColumns, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        [DispId(1051413)]
+        void bcGetDefaultActiveColumns([MarshalAs(UnmanagedType.Struct)] out object varrDefaultColumns);
+        [DispId(1051414)]
+        void bcGetAllExtraColumns([MarshalAs(UnmanagedType.Struct)] out object varrExtraColumns);
+        [DispId(1051415)]
+        int bcValidateLine();
+        [DispId(1051416)]
+        int bcResetToPrevious();
+        [DispId(1051417)]
+        int bcFetchNextMultiLine([In] int iLineNo, [In] bool fInitSums);
+        [DispId(1051418)]
+        int bcChangeLine([In] int iLineNo);
+        [DispId(1051419)]
+        int bcSaveAndFinish();
+        [DispId(1051420)]
+        int bcCancelAndFinish();
+        [DispId(1051421)]
+        int bcGetXMLFromLine([In] int iLineNo, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        /// <summary>
+        /// iNoOfRecords is an out int that receives the number of records loaded for the filter and
+        /// sort order given.
+        /// </summary>
+        [DispId(1051422)]
+        int bcInitalLoadData([In, MarshalAs(UnmanagedType.BStr)] string bstrShowOnlyFilter, [In, MarshalAs(UnmanagedType.BStr)] string bstrSortOrder, out int iNoOfRecords);
+        [DispId(1051423)]
+        int bcIsNewDbMultiActive();
+        /// <summary>
+        /// DispIds in this range belong to the discount-agreement members specific to this
+        /// interface; the others follow the shared numbering of the generic members.
+        /// </summary>
+        [DispId(3153152)]
+        void bcCalcCustomerNetPrice([MarshalAs(UnmanagedType.Struct)] out object pdwaChanged);
+        [DispId(3153153)]
+        int bcGetCustomerDiscountType();
+        /// <summary>
+        /// iKeyValue is passed by value as a 32-bit key.
+        /// </summary>
+        [DispId(3153154)]
+        int bcFetchExistingDiscountAgreement([In] int iKeyValue);
+        /// <summary>
+        /// bstrText is marshalled as a BSTR; a null string arrives as a null BSTR.
+        /// </summary>
+        [DispId(3153155)]
+        int bcIsRecordDuplicate([In, MarshalAs(UnmanagedType.BStr)] string bstrText);
+        /// <summary>
+        /// iDiscountType travels as a plain int, and bcGetCustomerDiscountType returns the same int
+        /// form.
+        /// </summary>
+        [DispId(3153156)]
+        void bcSetCustomerDiscountType([In] int iDiscountType);
+    }
+}

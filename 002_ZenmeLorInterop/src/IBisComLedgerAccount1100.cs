@@ -1,0 +1,1333 @@
+namespace ZenmeLor.Interop {
+    
+    
+    /// <summary>
+    /// The value 4160 is TypeLibTypeFlags.FDual (64) combined with FDispatchable (4096). Callers
+    /// can bind through the vtable or late-bind through IDispatch by DispId, so both the
+    /// declaration order and the DispIdAttribute values below must stay as they are.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E3F94A48-9EAC-4462-B9F5-6ACA77C69612")]
+    public interface IBisComLedgerAccount1100 : IBisComLedgerAccount {
+        
+        /// <summary>
+        /// The COM server returns this reference as a raw IUnknown, so it reaches managed code as a
+        /// plain object. Cast it to the required interface, and the cast runs QueryInterface. No
+        /// method here casts or wraps it.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050112)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object bcGetServer();
+        
+        /// <summary>
+        /// None of the methods below set PreserveSig. A failing HRESULT from the server therefore
+        /// throws a COMException, and the int returned is the separate [out, retval] value, not the
+        /// HRESULT. So a normal return never carries a COM error code.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050113)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcEstablishData();
+        
+        /// <summary>
+        /// The same rule applies here: the int is a server-side result, and COM failures arrive as
+        /// exceptions.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050114)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcBindData();
+        
+        /// <summary>
+        /// All three arguments are marshaled as 32-bit integers by value, so nothing the server
+        /// does to them is seen by the caller.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050115)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcAllocObject([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iObjectType, [System.Runtime.InteropServices.In()] int iLength);
+        
+        /// <summary>
+        /// The InternalCall attribute means no managed body exists. The runtime routes the call
+        /// through the COM stub for this GUID.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050116)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetID();
+        
+        /// <summary>
+        /// UnmanagedType.Struct on an object parameter marshals it as a VARIANT. The out value
+        /// arrives as whatever boxed type the server put in that VARIANT, so callers must test its
+        /// type before casting.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050117)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetValue([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object retval);
+        
+        /// <summary>
+        /// Both arguments travel as VARIANTs. The names suggest the arrays are packed inside them,
+        /// but the signature fixes only the VARIANT wrapper, not the element type or the array
+        /// bounds.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050118)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValues);
+        
+        /// <summary>
+        /// Both outputs are separate VARIANTs. The signature does not tie their lengths together,
+        /// so check each array before indexing across both in parallel.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050119)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetValuesFromBusinessComponent([System.Runtime.InteropServices.In()] int iBCID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValues);
+        
+        /// <summary>
+        /// This has the same output shape as bcGetValuesFromBusinessComponent, but the first
+        /// argument is passed under the name iObjectID instead of iBCID.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050120)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetValuesFromBCByObjectID([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValues);
+        
+        /// <summary>
+        /// The return is marshaled as a BSTR. The marshaler copies it into a managed string and
+        /// frees the native buffer, so the caller owns no native memory afterwards.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050121)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStr([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// The value comes back as a 32-bit signed int, so any wider server value cannot pass
+        /// through this call unchanged.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050122)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetInt([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// The value comes back as a double. Amounts read this way carry binary floating-point
+        /// rounding.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050123)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double bcGetDouble([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// The result is returned as an int, not a bool. Compare it against the server's own
+        /// convention rather than treating it as a managed bool.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050124)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcDoesObjectExist([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// This returns a 16-bit short, unlike the int-typed calls around it. Widening the declared
+        /// type would break the vtable signature.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050125)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        short bcGetFieldType([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050126)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetDataLength([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050127)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsObjectNumeric([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// This fills three independent out VARIANTs in one call. Declaration order matters,
+        /// because the marshaler maps the positions one to one onto the native parameters.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050128)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetAllObjectInfo([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrFieldType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrDataLength);
+        
+        /// <summary>
+        /// strJoinPath is marshaled in as a BSTR. Passing null sends a null BSTR pointer, not an
+        /// empty string.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050129)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStrEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strJoinPath);
+        
+        /// <summary>
+        /// This has the same join-path marshaling as bcGetStrEx, with a 32-bit int result.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050130)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetIntEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strJoinPath);
+        
+        /// <summary>
+        /// This has the same join-path marshaling as bcGetStrEx, with a double result.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050131)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double bcGetDoubleEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strJoinPath);
+        
+        /// <summary>
+        /// This has the same join-path marshaling as bcGetStrEx, but the value is delivered through
+        /// an out VARIANT instead of a return value.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050132)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetValueEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strJoinPath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object retval);
+        
+        /// <summary>
+        /// varValue is a ref VARIANT marked [In]. The marshaler passes it by pointer but does not
+        /// copy changes back, so the caller's object keeps its original content after the call.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050133)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetValue([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varValue);
+        
+        /// <summary>
+        /// Unlike bcSetValue, both VARIANTs are passed by value. The server receives copies, and
+        /// nothing returns to the caller.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050134)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varValues);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050135)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetInt([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050136)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetValueFromStr([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050137)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetDouble([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] double dValue);
+        
+        /// <summary>
+        /// The Update* family returns an int result, while the matching Set* calls return void.
+        /// Callers that need the server's answer must use these.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050138)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdateInt([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050139)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdateDouble([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] double dValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050140)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdateStr([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrValue);
+        
+        /// <summary>
+        /// pdate is a ref DateTime marked [In]. It crosses as a COM DATE through a pointer. DATE
+        /// holds no time zone, so DateTime.Kind is lost.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050141)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdateDate([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] ref System.DateTime pdate);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050142)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetLinkedText([System.Runtime.InteropServices.In()] int iLinkedObjectID, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// iErrorMessage is an explicit out int. It is written by the server, and any value the
+        /// caller puts in beforehand is not sent.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050143)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcValidate([System.Runtime.InteropServices.Out()] out int iErrorMessage);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050144)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsDirty();
+        
+        /// <summary>
+        /// fDirty is a plain int, not a bool. The value is passed through without VARIANT_BOOL
+        /// conversion, so the caller chooses the exact integer sent.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050145)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetDirty([System.Runtime.InteropServices.In()] int fDirty);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050146)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetObjectStatus();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050147)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetPositionStatus();
+        
+        /// <summary>
+        /// Note the argument order: the out array comes first and the object id second. This
+        /// differs from most getters in this interface, and swapping them would not compile against
+        /// this signature.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050148)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetAllObjectIDs([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// Two in arguments come before the two out VARIANTs, and fUseCurrentDataGroup comes after
+        /// them. Positional callers through IDispatch must follow this exact order.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050149)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetAllConnectedRecords([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iTextID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValue1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValue2, [System.Runtime.InteropServices.In()] int fUseCurrentDataGroup);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050150)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetValuesForObjectID([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValues, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrStrings);
+        
+        /// <summary>
+        /// Both the return value and iMessage come from the server. bcIsPostRoutineReturnValueOK
+        /// accepts the pair together with the object id.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050151)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcPostRoutine([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.Out()] out int iMessage);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050152)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcValueWillBeChanged([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// The clone comes back as a raw IUnknown, the same as bcGetServer. Its lifetime is
+        /// governed by the runtime callable wrapper that the cast produces.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050153)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object bcClone();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050154)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStrFromForeignValue([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iTextID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050155)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStrFromForeign([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iTextID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050156)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetObjectStatus([System.Runtime.InteropServices.In()] int iObjectStatus);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050157)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsFieldEmpty([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// This has the same shape as bcPostRoutine: an int result plus an out message id.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050158)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcPreRoutine([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.Out()] out int iMessage);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050159)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFilterID();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050160)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetSortOrderID();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050161)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetSaveChangesFlag();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050162)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetSaveChangesFlag([System.Runtime.InteropServices.In()] int iValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050163)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcClearSaveChangesFlag();
+        
+        /// <summary>
+        /// fReset is passed after the out array. It is a plain int flag, and its effect is decided
+        /// by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050164)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetChangedObjectIDs([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.In()] int fReset);
+        
+        /// <summary>
+        /// The parameter order here is linked object, then object id, then text. This matches
+        /// bcGetLinkedText with the text added last.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050165)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetLinkedText([System.Runtime.InteropServices.In()] int iLinkedObject, [System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strTemp);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050166)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetPossibleObjectIDsForSelect([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050167)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExternalEditSave();
+        
+        /// <summary>
+        /// Both outputs are explicit outs. bstrText is a BSTR that the marshaler frees after
+        /// copying it into a managed string.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050168)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetErrorCode([System.Runtime.InteropServices.Out()] out int piErrorCode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050169)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcRestoreDataBuffer();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050170)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSaveCurrentDataBuffer();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050171)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetConnectedIDs([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        /// <summary>
+        /// The filter is produced through an out BSTR, while iObjectID is the last in argument. The
+        /// result and the returned int are independent values.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050172)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcMakeFreeSearchFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrFilter, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050173)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetMessageText([System.Runtime.InteropServices.In()] int iMessageID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050174)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetObjectName([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050175)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetTableObjectName([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050176)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetTableName([System.Runtime.InteropServices.In()] int iTableID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050177)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetTableNameFromObjectID([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050178)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsExternalRecordChanged();
+        
+        /// <summary>
+        /// pBisComLevel is marshaled as IUnknown. Any COM-visible object can be passed, and the
+        /// server performs its own QueryInterface. strFilter is a BSTR, and the two arrays are
+        /// by-value VARIANTs.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050179)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetGridPrintComp([System.Runtime.InteropServices.In()] int iLevel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pBisComLevel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strFilter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrPositions);
+        
+        /// <summary>
+        /// The buffer arrives inside an out VARIANT. Use bcGetBinarySize to learn the size, because
+        /// this signature fixes no length.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050180)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcReadBinary([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050181)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcWriteBinary([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrBuffer);
+        
+        /// <summary>
+        /// pcbNeeded is an unsigned 32-bit out value, so sizes above int.MaxValue are
+        /// representable. Convert it with a checked cast before using it as an array length.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050182)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetBinarySize([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.Out()] out uint pcbNeeded);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050183)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcBatchMessage([System.Runtime.InteropServices.In()] int iMessageID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrText);
+        
+        /// <summary>
+        /// The stream goes in as a by-value VARIANT, and a BSTR comes back.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050184)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcPutFileStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrFileStream);
+        
+        /// <summary>
+        /// The file stream is returned through an out VARIANT, and the int is a separate result.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050185)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFileStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrFileStream);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050186)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetOrderOverrideDefault([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrOrderFields);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050187)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetOrderStrOverrideDefault([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050188)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNewMacroObjectID();
+        
+        /// <summary>
+        /// All four arrays are ref VARIANTs marked [In]. Server-side changes are not copied back.
+        /// Callers are expected to pass arrays that correspond position by position.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050189)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetObjectMacros([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarriFormID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarriCtrlID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarriObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrbstrMacroText);
+        
+        /// <summary>
+        /// fNoEmptyRecords is a plain int. Both object-id arrays go in by value, and the XML comes
+        /// out as a BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050190)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetCurrentRecord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML, [System.Runtime.InteropServices.In()] int fNoEmptyRecords, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrExpandForeignKeyObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050191)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLPutString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrError);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050192)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLPutIntoCurrentRecord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrError);
+        
+        /// <summary>
+        /// iStartIndex and iEndIndex are forwarded unchanged. No range check happens on the managed
+        /// side, and whether the end index is inclusive is decided by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050193)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetRecords([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML, [System.Runtime.InteropServices.In()] int iStartIndex, [System.Runtime.InteropServices.In()] int iEndIndex, [System.Runtime.InteropServices.In()] int fNoEmptyRecords);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050194)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLAppendCurrentRecord([System.Runtime.InteropServices.In()] int fNoEmptyRecords, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs);
+        
+        /// <summary>
+        /// This returns the text gathered by bcXMLAppendCurrentRecord. Nothing in this signature
+        /// resets that buffer.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050195)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcXMLGetAppendBuffer();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050196)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcReleaseAddOn();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050197)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcReleaseServer();
+        
+        /// <summary>
+        /// This takes two in BSTRs and two int flags, and the XML comes back through the trailing
+        /// out BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050198)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetRecordsWithFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfilter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfields, [System.Runtime.InteropServices.In()] int fNoEmptyRecords, [System.Runtime.InteropServices.In()] int fWildSearch, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050199)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetNewRecordDefaultValuesWithFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfilter, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050200)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLWriteRecordWithFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfilter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcPutFileStreamFromPath([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrFileStream, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFileStreamFromPath([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrFileStream, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        /// <summary>
+        /// pvarrObjectIDs is a ref VARIANT marked [In], so any change the server makes to the array
+        /// is not reflected in the caller's variable.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetRequestedObjectIDs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050204)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetTreeContent([System.Runtime.InteropServices.In()] int iFormID, [System.Runtime.InteropServices.In()] int iCtrlID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050205)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLReport([System.Runtime.InteropServices.In()] int iReportID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfilter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050206)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetFormInfo([System.Runtime.InteropServices.In()] int iFormID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXML);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050207)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcXMLGetGridLine([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLfilter, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrXMLResult);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050208)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetProtectedEnabledObjectIDs([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrEnable);
+        
+        /// <summary>
+        /// The return is marshaled as a VARIANT rather than a BSTR or an int, so the caller
+        /// receives a boxed value of server-chosen type.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050209)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object bcGetDefaultSearchKeys([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050210)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetLogo([System.Runtime.InteropServices.In()] int iLogoNo, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrLogoData);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050211)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSaveLogo([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrLogoName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrLogoData);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050212)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetLogoNames([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrLogoNumbers, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrLogoNames);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050213)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetValuesForObjectID([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pdwaValues);
+        
+        /// <summary>
+        /// One in array produces three out arrays. Their lengths are not bound together by the
+        /// signature.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050214)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetStatusForObjectIDs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrRequestedObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrStatus, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrAlternateText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050215)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsGetStatusForObjectIDsActive();
+        
+        /// <summary>
+        /// Eight out VARIANTs are filled in a fixed positional order. Reordering the parameters
+        /// would silently swap the arrays received by late-bound callers.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050216)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetValuesForTreeView([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iParentID, [System.Runtime.InteropServices.In()] int fExpandAll, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pdwarrNodeID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pdwarrParentID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pstrarrText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pfarrChecked, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pstrarrNodeData, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pdwarrSortRule, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pdwarrIcon, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pdwarrSelectedIcon);
+        
+        /// <summary>
+        /// The name bcGetStatusRequieredFields is used as spelled. Renaming it changes the
+        /// IDispatch name lookup for late-bound callers.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050217)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetStatusRequieredFields([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrStatusForField, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrStatusText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050224)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetRecordColorColumn();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050225)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetUniqueFormIdentifier([System.Runtime.InteropServices.In()] int iUniqueFormIdentifier);
+        
+        /// <summary>
+        /// The DateTime return is marshaled from a COM DATE. It carries no time zone, so it comes
+        /// back with Kind Unspecified.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050226)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.DateTime bcGetTimeStamp([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// dValue is passed by value as a DATE, unlike the ref DateTime parameters elsewhere in
+        /// this interface.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050227)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetTimeStamp([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] System.DateTime dValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050228)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcEstablishDataEx([System.Runtime.InteropServices.In()] int iUniqueDatabaseID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050229)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcDoesObjectExistEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrJoinPath);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050230)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcReportAddOnProgress([System.Runtime.InteropServices.In()] int id, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string description);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050231)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetTempFileName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string tempFileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050232)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsPostRoutineReturnValueOK([System.Runtime.InteropServices.In()] int iReturn, [System.Runtime.InteropServices.In()] int iMessage, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// Both the name and the input are passed as BSTRs, and a BSTR comes back. Any structure
+        /// inside these strings is defined by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050233)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGenericInterfaceMethod([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrInput);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050234)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetAllObjectsJoinPaths([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrJoinPaths);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050235)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcRefreshValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050236)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetPrintFileAttachments();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050237)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetSearchFilterStr([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050238)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetSearchExtraFilterStr([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050239)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetValuesFromBCByObjectIDEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrJoinPaths, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrValues);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050240)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetRequiredObjectIDs([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        // Report Functions
+        [System.Runtime.InteropServices.DispIdAttribute(1050368)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFirstReportLine([System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050369)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetLastReportLine([System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050370)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNextReportLine([System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050371)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetPrevReportLine([System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050372)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetCurrReportLine([System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        /// <summary>
+        /// Both arguments are ref parameters marked [In]. The server gets pointers, and a replaced
+        /// IUnknown is not copied back into the caller's object.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1050373)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetServer([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] ref object pServer, [System.Runtime.InteropServices.In()] ref uint pServerObject);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050374)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetReportFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050375)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetReportOrder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050376)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetSelectArray([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050377)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcInitReport();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050378)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcReportBreakObjects([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectsIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050379)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcPrePrintBreakHeader([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050380)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcPrePrintBreakFooter([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050381)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcPreStartOfPage([System.Runtime.InteropServices.In()] int iCurrentPage, [System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050382)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcPreEndOfPage([System.Runtime.InteropServices.In()] int iCurrentPage, [System.Runtime.InteropServices.Out()] out int iTypeOfDetailLine);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050383)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcPrePrintField([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050384)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcPrePrintGiro();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050385)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcForceNewPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050386)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsBreakForced();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050387)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAddJoiningFieldsFromRequestedObjectIDs([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050388)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetFirstReportLineCalled();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1050389)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetBreakFooterLine([System.Runtime.InteropServices.In()] int iBreakLevel, [System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varValue);
+        
+        /// <summary>
+        /// The DispIds jump here from 1050389 to 1051136. Keep each value as declared rather than
+        /// renumbering sequentially, because late-bound callers resolve by number.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051136)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetDBTableID([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051137)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcAddMoreColumns([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrBindIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051138)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcAddColumnsJoinPath([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrJoinPaths);        
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051139)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcActivateRelations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051140)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetUpConnections();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051141)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAddNew();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051142)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAddNewEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051143)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcDeleteEqual();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051144)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcInitData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051145)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAutoCreateNewRecord();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051146)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIncrementPrimaryKey();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051147)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcDoesRecordExist();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051148)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSaveRecord();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051149)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcCancelRecord();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051150)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcNewRecord();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051151)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchEqual();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051152)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchEqualEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs, [System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051153)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAbsoluteFetchFirst([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051154)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchFirst([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051155)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchNext([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051156)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchNextRequeryAllowed([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051157)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchPrevious([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051158)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchPreviousRequeryAllowed([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051159)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchLast([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051160)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAbsoluteFetchLast([System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051161)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetKeyFields([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrKeyFields, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051162)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetKeyField();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051163)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetForeignKeys([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrForeignKeys, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051164)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcValidateForeignKey([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051165)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcDoesForeignKeyExist([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051166)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsRecordChanged();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051167)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcCanRecordBeDeleted([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrHeading);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051168)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcQuestionOnDelete([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrHeading);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051169)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFetchAt([System.Runtime.InteropServices.In()] int iRow, [System.Runtime.InteropServices.In()] int fEdit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051170)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetOrder([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051171)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetOrder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrOrderFields);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051172)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetOrderStr([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051173)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetFilterRequery([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrOrderFields);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051174)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetFilterRequeryStr([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051175)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetFilterStr();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051176)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetFilter([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051177)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcRequery();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051178)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNoOfRecords();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051179)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double bcGetSumOfObjectID([System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051180)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStrFromForeignField([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iValueObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051181)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetStrFromForeignFieldEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iValueObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrPrimaryKeyValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051182)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetDefaultSearchFilter([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051183)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcEdit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051184)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdate();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051185)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExecuteSQL([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051186)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAddJoiningFields();
+        
+        /// <summary>
+        /// fTransact and fRollBack are two independent int flags sent together. What each
+        /// combination does is decided by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051187)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcEndTransaction([System.Runtime.InteropServices.In()] int fTransact, [System.Runtime.InteropServices.In()] int fRollBack);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051188)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetIgnoreKeyField([System.Runtime.InteropServices.In()] int fValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051189)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetDefaultValuesActive([System.Runtime.InteropServices.In()] int fValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051190)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExplicitLock([System.Runtime.InteropServices.In()] int iTableID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrValues);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051191)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExplicitUnLock();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051192)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcActivateNotesLogging();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051193)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNoteTableID();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051194)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNoteKeyID();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051195)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetNoteKeyStr();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051196)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFirstNoteFromCurrentRecord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrReturn);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051197)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetNextNoteFromCurrentRecord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string bstrReturn);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051198)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcActivateColorMark();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051199)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetColorMark([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKey, [System.Runtime.InteropServices.In()] int iMarkNo);
+        
+        /// <summary>
+        /// pdate is a ref DATE marked [In], so the caller's DateTime is not modified. The result is
+        /// a BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051200)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetSQLDateStr([System.Runtime.InteropServices.In()] ref System.DateTime pdate);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051201)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetSQLTimeStampStr([System.Runtime.InteropServices.In()] ref System.DateTime pdate);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetRecordMarkForKey([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKey);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFindFilterFromSelectString([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSelect, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        /// <summary>
+        /// The output is an out VARIANT, although the parameter name matches the BSTR out of
+        /// bcFindFilterFromSelectString. Read its runtime type before casting.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051204)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcFindFilterFromSelectStringEx([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSelect, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051205)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetInitialValues();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051206)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetUpdateUtilityBitsActive([System.Runtime.InteropServices.In()] int fActive);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051207)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetReadOnly([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int fReadOnly);
+        
+        /// <summary>
+        /// pbstrCommand is a ref BSTR marked [In], so the marshaler does not copy back a string
+        /// rewritten by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051208)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetDDEType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pbstrCommand);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051209)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcGetDDEValue([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pbstrCommand, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object varrRetVal);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051210)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcIsDDEAllowed();
+        
+        /// <summary>
+        /// pDDEAllowed is a ref int. Int is blittable, so it is passed by pointer, and any write
+        /// the server makes can reach the caller's variable despite the [In].
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051211)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcAllowDDE([System.Runtime.InteropServices.In()] ref int pDDEAllowed);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051212)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGenerateDDEString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrElements);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051213)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetDBMSName();
+        
+        /// <summary>
+        /// The values to lock go in through a ref VARIANT marked [In]. Those the server reports as
+        /// not locked come back separately through the out VARIANT.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051214)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExplicitLockWithExcluding([System.Runtime.InteropServices.In()] int iTableID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrValues, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrNotLockedValues);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051215)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetFilterDB([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrOrderFields);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051216)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetFilterDBStr([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051217)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcCopyFromForeignTable([System.Runtime.InteropServices.In()] int iDataGroupID, [System.Runtime.InteropServices.In()] int iFromObjectID, [System.Runtime.InteropServices.In()] int iToObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051218)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetKeyValueFromSubstituteKey([System.Runtime.InteropServices.In()] int iSubstituteKey, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKeyValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051219)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetSubstituteKeyValue([System.Runtime.InteropServices.In()] int iSubstituteKey, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        /// <summary>
+        /// This takes three ref arrays marked [In], bracketed by fNew and fDoRequery. The key,
+        /// object-id and value arrays are positional and are not copied back.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051220)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetCurrentRecord([System.Runtime.InteropServices.In()] int fNew, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrKeyValues, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrValues, [System.Runtime.InteropServices.In()] int fDoRequery);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051221)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetMaxRecordsReturn([System.Runtime.InteropServices.In()] int iMaxRecords);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051222)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetOrderStr();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051223)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcNewRecordNoEdit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051224)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetValuesFromDefaultFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051225)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetFilterRequeryFromID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSqlFilter, [System.Runtime.InteropServices.In()] int iFilterID);
+        
+        /// <summary>
+        /// This is another numbering gap, from 1051225 to 1051232. Preserve the values exactly.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1051232)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFilterStrFromSelects([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrTexts, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object varrJoinPaths, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051233)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetFilterStrFromSelect([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrText, [System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] int iLinkedID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrJoinPath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051234)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcAddNewWithNoReposition();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051235)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSetExcludeInactiveRecords([System.Runtime.InteropServices.In()] int iValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051236)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcBeginTransaction();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051237)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcCommitTransaction();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051238)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcRollbackTransaction();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051239)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetAllRecordsInFilter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilter, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvarrValues, [System.Runtime.InteropServices.In()] int iObjectID);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051240)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcUpdateColumnValueInRecords([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrSetValue, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051241)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetCompleteStrFilter();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051242)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetFromClause();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051243)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcAddDefaultSearchFilter([System.Runtime.InteropServices.In()] int iObjectID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051244)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetTableNoOfRecords([System.Runtime.InteropServices.In()] int iTableID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051245)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetCurrentRowPos();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051246)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcRemoveColumnsJoinPath([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrObjectIDs, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varrJoinPaths);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051247)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcExplicitUnLockEx([System.Runtime.InteropServices.In()] int iTableID, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvarrValues);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051248)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcSaveMetaData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051249)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        string bcGetTableAlias([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrTableName, [System.Runtime.InteropServices.In()] int isExternalTable, [System.Runtime.InteropServices.In()] int iJoinObjectId);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1051250)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetForeignKeyConstraintIgnoredForJoining([System.Runtime.InteropServices.In()] int value);
+        
+        /// <summary>
+        /// The DispIds restart in a separate range here. These last four members address account
+        /// numbers and account flags rather than the shared record calls above.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3146496)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetMaxKeyNo([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strFilter);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3146497)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetFindCreditLimitExceeded([System.Runtime.InteropServices.In()] int fValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3146498)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void bcSetInvoiceAddressUpdateFlag([System.Runtime.InteropServices.In()] int fValue);
+        
+        /// <summary>
+        /// This takes no filter, unlike bcGetMaxKeyNo, which receives its filter as a BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3168512)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int bcGetAvailableKeyNo();
+    }
+}

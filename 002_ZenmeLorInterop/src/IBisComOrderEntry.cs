@@ -1,0 +1,1469 @@
+namespace ZenmeLor.Interop;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+/// <summary>
+/// Imports an existing COM interface rather than defining a new one. The Guid must match the
+/// registered interface identifier exactly, or the cast from the COM object to this interface fails
+/// at run time.
+/// </summary>
+[ComImport()]
+[Guid("37A791B0-E878-11D0-81F8-00001700404F")]
+[TypeLibType((short)4160)]
+public interface IBisComOrderEntry : ZenmeLor.Interop.IBisComNavigateMulti {
+    
+    /// <summary>
+    /// The result is marshalled as a bare IUnknown. Callers must cast it to whatever interface they
+    /// need, and the cast fails if the object does not implement it.
+    /// </summary>
+    [DispId(1050112)]
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    object bcGetServer();
+    
+    [DispId(1050113)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEstablishData();
+    
+    [DispId(1050114)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcBindData();
+    
+    [DispId(1050115)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcAllocObject([In()] int iObjectID, [In()] int iObjectType, [In()] int iLength);
+    
+    [DispId(1050116)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetID();
+    
+    [DispId(1050117)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetValue([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object retval);
+    
+    [DispId(1050118)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetValues([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+    
+    [DispId(1050119)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetValuesFromBusinessComponent([In()] int iBCID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+    
+    [DispId(1050120)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetValuesFromBCByObjectID([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+    
+    [DispId(1050121)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStr([In()] int iObjectID);
+    
+    [DispId(1050122)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetInt([In()] int iObjectID);
+    
+    [DispId(1050123)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double bcGetDouble([In()] int iObjectID);
+    
+    [DispId(1050124)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDoesObjectExist([In()] int iObjectID);
+    
+    [DispId(1050125)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    short bcGetFieldType([In()] int iObjectID);
+    
+    [DispId(1050126)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetDataLength([In()] int iObjectID);
+    
+    [DispId(1050127)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsObjectNumeric([In()] int iObjectID);
+    
+    [DispId(1050128)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetAllObjectInfo([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrFieldType, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrDataLength);
+    
+    [DispId(1050129)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+    
+    [DispId(1050130)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetIntEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+    
+    [DispId(1050131)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double bcGetDoubleEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+    
+    [DispId(1050132)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetValueEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strJoinPath, [Out()] [MarshalAs(UnmanagedType.Struct)] out object retval);
+    
+    /// <summary>
+    /// The value is passed by ref as a VARIANT, so the native side can write back into the caller's
+    /// object. Reread the variable after the call rather than assuming it is unchanged.
+    /// </summary>
+    [DispId(1050133)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetValue([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varValue);
+    
+    [DispId(1050134)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetValues([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varValues);
+    
+    [DispId(1050135)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetInt([In()] int iObjectID, [In()] int iValue);
+    
+    [DispId(1050136)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetValueFromStr([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+    
+    [DispId(1050137)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetDouble([In()] int iObjectID, [In()] double dValue);
+    
+    [DispId(1050138)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateInt([In()] int iObjectID, [In()] int iValue);
+    
+    [DispId(1050139)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateDouble([In()] int iObjectID, [In()] double dValue);
+    
+    [DispId(1050140)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateStr([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+    
+    /// <summary>
+    /// A DateTime passed by ref marshals as an OLE Automation DATE. That format carries no
+    /// time-zone information, and values before its lower limit cannot be converted.
+    /// </summary>
+    [DispId(1050141)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateDate([In()] int iObjectID, [In()] ref System.DateTime pdate);
+    
+    [DispId(1050142)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetLinkedText([In()] int iLinkedObjectID, [In()] int iObjectID);
+    
+    [DispId(1050143)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcValidate(out int iErrorMessage);
+    
+    [DispId(1050144)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsDirty();
+    
+    [DispId(1050145)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetDirty([In()] int fDirty);
+    
+    [DispId(1050146)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetObjectStatus();
+    
+    [DispId(1050147)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetPositionStatus();
+    
+    [DispId(1050148)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetAllObjectIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int iObjectID);
+    
+    [DispId(1050149)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetAllConnectedRecords([In()] int iObjectID, [In()] int iTextID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValue1, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValue2, [In()] int fUseCurrentDataGroup);
+    
+    [DispId(1050150)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetValuesForObjectID([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrStrings);
+    
+    [DispId(1050151)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcPostRoutine([In()] int iObjectID, out int iMessage);
+    
+    [DispId(1050152)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcValueWillBeChanged([In()] int iObjectID);
+    
+    [DispId(1050153)]
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    object bcClone();
+    
+    [DispId(1050154)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrFromForeignValue([In()] int iObjectID, [In()] int iTextID, [In()] [MarshalAs(UnmanagedType.BStr)] string strValue);
+    
+    [DispId(1050155)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrFromForeign([In()] int iObjectID, [In()] int iTextID);
+    
+    [DispId(1050156)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetObjectStatus([In()] int iObjectStatus);
+    
+    [DispId(1050157)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsFieldEmpty([In()] int iObjectID);
+    
+    [DispId(1050158)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcPreRoutine([In()] int iObjectID, out int iMessage);
+    
+    [DispId(1050159)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFilterID();
+    
+    [DispId(1050160)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetSortOrderID();
+    
+    [DispId(1050161)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetSaveChangesFlag();
+    
+    [DispId(1050162)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetSaveChangesFlag([In()] int iValue);
+    
+    [DispId(1050163)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcClearSaveChangesFlag();
+    
+    [DispId(1050164)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetChangedObjectIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int fReset);
+    
+    [DispId(1050165)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetLinkedText([In()] int iLinkedObject, [In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string strTemp);
+    
+    [DispId(1050166)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetPossibleObjectIDsForSelect([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+    
+    [DispId(1050167)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExternalEditSave();
+    
+    [DispId(1050168)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetErrorCode(out int piErrorCode, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrText);
+    
+    [DispId(1050169)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcRestoreDataBuffer();
+    
+    [DispId(1050170)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveCurrentDataBuffer();
+    
+    [DispId(1050171)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetConnectedIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+    
+    [DispId(1050172)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMakeFreeSearchFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrText, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrFilter, [In()] int iObjectID);
+    
+    [DispId(1050173)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetMessageText([In()] int iMessageID);
+    
+    [DispId(1050174)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetObjectName([In()] int iObjectID);
+    
+    [DispId(1050175)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetTableObjectName([In()] int iObjectID);
+    
+    [DispId(1050176)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetTableName([In()] int iTableID);
+    
+    [DispId(1050177)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetTableNameFromObjectID([In()] int iObjectID);
+    
+    [DispId(1050178)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsExternalRecordChanged();
+    
+    [DispId(1050179)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetGridPrintComp([In()] int iLevel, [In()] [MarshalAs(UnmanagedType.IUnknown)] object pBisComLevel, [In()] [MarshalAs(UnmanagedType.BStr)] string strFilter, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varrPositions);
+    
+    [DispId(1050180)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcReadBinary([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrBuffer);
+    
+    [DispId(1050181)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcWriteBinary([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varrBuffer);
+    
+    [DispId(1050182)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetBinarySize([In()] int iObjectID, out uint pcbNeeded);
+    
+    [DispId(1050183)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcBatchMessage([In()] int iMessageID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrText);
+    
+    [DispId(1050184)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcPutFileStream([In()] [MarshalAs(UnmanagedType.Struct)] object varrFileStream);
+    
+    [DispId(1050185)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFileStream([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream);
+    
+    [DispId(1050186)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetOrderOverrideDefault([In()] [MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+    
+    [DispId(1050187)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetOrderStrOverrideDefault([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+    
+    [DispId(1050188)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNewMacroObjectID();
+    
+    [DispId(1050189)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetObjectMacros([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriFormID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriCtrlID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarriObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrbstrMacroText);
+    
+    [DispId(1050190)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int fNoEmptyRecords, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varrExpandForeignKeyObjectIDs);
+    
+    [DispId(1050191)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLPutString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML, [MarshalAs(UnmanagedType.BStr)] out string bstrError);
+    
+    [DispId(1050192)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLPutIntoCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrError);
+    
+    [DispId(1050193)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetRecords([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int iStartIndex, [In()] int iEndIndex, [In()] int fNoEmptyRecords);
+    
+    [DispId(1050194)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLAppendCurrentRecord([In()] int fNoEmptyRecords, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs);
+    
+    [DispId(1050195)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcXMLGetAppendBuffer();
+    
+    [DispId(1050196)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcReleaseAddOn();
+    
+    [DispId(1050197)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcReleaseServer();
+    
+    [DispId(1050198)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetRecordsWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfields, [In()] int fNoEmptyRecords, [In()] int fWildSearch, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1050199)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetNewRecordDefaultValuesWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1050200)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLWriteRecordWithFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    
+    [DispId(1050201)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcPutFileStreamFromPath([In()] [MarshalAs(UnmanagedType.Struct)] object varrFileStream, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    
+    [DispId(1050202)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFileStreamFromPath([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    
+    [DispId(1050203)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetRequestedObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+    
+    [DispId(1050204)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetTreeContent([In()] int iFormID, [In()] int iCtrlID, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1050205)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLReport([In()] int iReportID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1050206)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetFormInfo([In()] int iFormID, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1050207)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcXMLGetGridLine([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrXMLResult);
+    
+    [DispId(1050208)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetProtectedEnabledObjectIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrEnable);
+    
+    [return: MarshalAs(UnmanagedType.Struct)]
+    [DispId(1050209)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    object bcGetDefaultSearchKeys([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+    
+    [DispId(1050210)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetLogo([In()] int iLogoNo, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoData);
+    
+    [DispId(1050211)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveLogo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrLogoName, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrLogoData);
+    
+    [DispId(1050212)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetLogoNames([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNumbers, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNames);
+    
+    [DispId(1050213)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetValuesForObjectID([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pdwaValues);
+    
+    [DispId(1050214)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetStatusForObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrRequestedObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrStatus, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrAlternateText);
+    
+    [DispId(1050215)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsGetStatusForObjectIDsActive();
+    
+    [DispId(1050216)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetValuesForTreeView([In()] int iObjectID, [In()] int iParentID, [In()] int fExpandAll, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pdwarrNodeID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pdwarrParentID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pstrarrText, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pfarrChecked, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pstrarrNodeData, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pdwarrSortRule, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pdwarrIcon, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pdwarrSelectedIcon);
+    
+    [DispId(1050217)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetStatusRequieredFields([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusForField, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusText);
+    
+    /// <summary>
+    /// DispIds jump from 1050217 to 1050224 here. Late-bound callers must use these exact ids, and
+    /// vtable callers depend only on declaration order.
+    /// </summary>
+    [DispId(1050224)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetRecordColorColumn();
+    
+    [DispId(1050225)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetUniqueFormIdentifier([In()] int iUniqueFormIdentifier);
+    
+    [DispId(1050226)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    System.DateTime bcGetTimeStamp([In()] int iObjectID);
+    
+    [DispId(1050227)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetTimeStamp([In()] int iObjectID, [In()] System.DateTime dValue);
+    
+    [DispId(1050228)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEstablishDataEx([In()] int iUniqueDatabaseID);
+    
+    [DispId(1050229)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDoesObjectExistEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrJoinPath);
+    
+    [DispId(1050230)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcReportAddOnProgress([In()] int id, [In()] [MarshalAs(UnmanagedType.BStr)] string description);
+    
+    [DispId(1050231)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetTempFileName([In()] [MarshalAs(UnmanagedType.BStr)] string tempFileName);
+    
+    [DispId(1050232)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsPostRoutineReturnValueOK([In()] int iReturn, [In()] int iMessage, [In()] int iObjectID);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1050233)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGenericInterfaceMethod([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrInput);
+    
+    [DispId(1050234)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetAllObjectsJoinPaths([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths);
+    
+    [DispId(1050235)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcRefreshValues([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1050236)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetPrintFileAttachments();
+    
+    [DispId(1050237)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetSearchFilterStr([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1050238)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetSearchExtraFilterStr([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1050239)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetValuesFromBCByObjectIDEx([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+    
+    [DispId(1050240)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetRequiredObjectIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+    
+    /// <summary>
+    /// The report line methods start a new DispId range at 1050368. Each returns the detail line
+    /// type through the out parameter, in addition to its return value.
+    /// </summary>
+    [DispId(1050368)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFirstReportLine(out int iTypeOfDetailLine);
+    
+    [DispId(1050369)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetLastReportLine(out int iTypeOfDetailLine);
+    
+    [DispId(1050370)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNextReportLine(out int iTypeOfDetailLine);
+    
+    [DispId(1050371)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetPrevReportLine(out int iTypeOfDetailLine);
+    
+    [DispId(1050372)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetCurrReportLine(out int iTypeOfDetailLine);
+    
+    [DispId(1050373)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetServer([In()] [MarshalAs(UnmanagedType.IUnknown)] ref object pServer, [In()] ref uint pServerObject);
+    
+    [DispId(1050374)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetReportFilter([In()] [MarshalAs(UnmanagedType.Struct)] object varrFilter);
+    
+    [DispId(1050375)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetReportOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+    
+    [DispId(1050376)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetSelectArray([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+    
+    [DispId(1050377)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcInitReport();
+    
+    [DispId(1050378)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcReportBreakObjects([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectsIDs);
+    
+    [DispId(1050379)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcPrePrintBreakHeader([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+    
+    [DispId(1050380)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcPrePrintBreakFooter([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+    
+    [DispId(1050381)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcPreStartOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+    
+    [DispId(1050382)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcPreEndOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+    
+    [DispId(1050383)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcPrePrintField([In()] int iObjectID);
+    
+    [DispId(1050384)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcPrePrintGiro();
+    
+    [DispId(1050385)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcForceNewPage();
+    
+    [DispId(1050386)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsBreakForced();
+    
+    [DispId(1050387)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddJoiningFieldsFromRequestedObjectIDs([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+    
+    [DispId(1050388)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetFirstReportLineCalled();
+    
+    [DispId(1050389)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetBreakFooterLine([In()] int iBreakLevel, [In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] object varValue);
+    
+    /// <summary>
+    /// The data and record methods start another DispId range at 1051136.
+    /// </summary>
+    [DispId(1051136)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetDBTableID([In()] int iObjectID);
+    
+    [DispId(1051137)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcAddMoreColumns([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrBindIDs);
+    
+    [DispId(1051138)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcAddColumnsJoinPath([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrJoinPaths);
+    
+    [DispId(1051139)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcActivateRelations();
+    
+    [DispId(1051140)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetUpConnections();
+    
+    [DispId(1051141)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddNew();
+    
+    [DispId(1051142)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddNewEx([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+    
+    [DispId(1051143)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDeleteEqual();
+    
+    [DispId(1051144)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcInitData();
+    
+    [DispId(1051145)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAutoCreateNewRecord();
+    
+    [DispId(1051146)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIncrementPrimaryKey();
+    
+    [DispId(1051147)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDoesRecordExist();
+    
+    [DispId(1051148)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveRecord();
+    
+    [DispId(1051149)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCancelRecord();
+    
+    [DispId(1051150)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcNewRecord();
+    
+    [DispId(1051151)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchEqual();
+    
+    /// <summary>
+    /// The key ids are passed by ref as a VARIANT array. The int flag uses the integer style seen
+    /// throughout this interface rather than a bool.
+    /// </summary>
+    [DispId(1051152)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchEqualEx([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In()] int fEdit);
+    
+    [DispId(1051153)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAbsoluteFetchFirst([In()] int fEdit);
+    
+    [DispId(1051154)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchFirst([In()] int fEdit);
+    
+    [DispId(1051155)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNext([In()] int fEdit);
+    
+    [DispId(1051156)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextRequeryAllowed([In()] int iObjectID, [In()] int fEdit);
+    
+    [DispId(1051157)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchPrevious([In()] int fEdit);
+    
+    [DispId(1051158)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchPreviousRequeryAllowed([In()] int iObjectID, [In()] int fEdit);
+    
+    [DispId(1051159)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchLast([In()] int fEdit);
+    
+    [DispId(1051160)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAbsoluteFetchLast([In()] int fEdit);
+    
+    [DispId(1051161)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetKeyFields([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrKeyFields, [In()] int iObjectID);
+    
+    [DispId(1051162)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetKeyField();
+    
+    [DispId(1051163)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetForeignKeys([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrForeignKeys, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int iObjectID);
+    
+    [DispId(1051164)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcValidateForeignKey([In()] int iObjectID);
+    
+    [DispId(1051165)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDoesForeignKeyExist([In()] int iObjectID);
+    
+    [DispId(1051166)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsRecordChanged();
+    
+    [DispId(1051167)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCanRecordBeDeleted([MarshalAs(UnmanagedType.BStr)] out string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrHeading);
+    
+    [DispId(1051168)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcQuestionOnDelete([MarshalAs(UnmanagedType.BStr)] out string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrHeading);
+    
+    [DispId(1051169)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchAt([In()] int iRow, [In()] int fEdit);
+    
+    [DispId(1051170)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetOrder([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+    
+    [DispId(1051171)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetOrder([In()] [MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+    
+    [DispId(1051172)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetOrderStr([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+    
+    [DispId(1051173)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterRequery([In()] [MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+    
+    [DispId(1051174)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterRequeryStr([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051175)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetFilterStr();
+    
+    [DispId(1051176)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetFilter([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+    
+    [DispId(1051177)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcRequery();
+    
+    [DispId(1051178)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNoOfRecords();
+    
+    [DispId(1051179)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double bcGetSumOfObjectID([In()] int iObjectID);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051180)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrFromForeignField([In()] int iObjectID, [In()] int iValueObjectID);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051181)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrFromForeignFieldEx([In()] int iObjectID, [In()] int iValueObjectID, [MarshalAs(UnmanagedType.BStr)] out string bstrPrimaryKeyValue);
+    
+    [DispId(1051182)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetDefaultSearchFilter([In()] int iObjectID, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1051183)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEdit();
+    
+    [DispId(1051184)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdate();
+    
+    [DispId(1051185)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExecuteSQL([In()] [MarshalAs(UnmanagedType.BStr)] string bstrText);
+    
+    [DispId(1051186)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddJoiningFields();
+    
+    [DispId(1051187)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEndTransaction([In()] int fTransact, [In()] int fRollBack);
+    
+    [DispId(1051188)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetIgnoreKeyField([In()] int fValue);
+    
+    [DispId(1051189)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetDefaultValuesActive([In()] int fValue);
+    
+    [DispId(1051190)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExplicitLock([In()] int iTableID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrValues);
+    
+    [DispId(1051191)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExplicitUnLock();
+    
+    [DispId(1051192)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcActivateNotesLogging();
+    
+    [DispId(1051193)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNoteTableID();
+    
+    [DispId(1051194)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNoteKeyID();
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051195)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetNoteKeyStr();
+    
+    [DispId(1051196)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFirstNoteFromCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrReturn);
+    
+    [DispId(1051197)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNextNoteFromCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrReturn);
+    
+    [DispId(1051198)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcActivateColorMark();
+    
+    [DispId(1051199)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetColorMark([In()] [MarshalAs(UnmanagedType.BStr)] string bstrKey, [In()] int iMarkNo);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051200)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetSQLDateStr([In()] ref System.DateTime pdate);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051201)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetSQLTimeStampStr([In()] ref System.DateTime pdate);
+    
+    [DispId(1051202)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetRecordMarkForKey([In()] [MarshalAs(UnmanagedType.BStr)] string bstrKey);
+    
+    [DispId(1051203)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFindFilterFromSelectString([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrSelect, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1051204)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFindFilterFromSelectStringEx([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrSelect, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pbstrFilter);
+    
+    [DispId(1051205)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetInitialValues();
+    
+    [DispId(1051206)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetUpdateUtilityBitsActive([In()] int fActive);
+    
+    [DispId(1051207)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetReadOnly([In()] int iObjectID, [In()] int fReadOnly);
+    
+    [DispId(1051208)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetDDEType([In()] [MarshalAs(UnmanagedType.BStr)] ref string pbstrCommand);
+    
+    [DispId(1051209)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetDDEValue([In()] [MarshalAs(UnmanagedType.BStr)] ref string pbstrCommand, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrRetVal);
+    
+    [DispId(1051210)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsDDEAllowed();
+    
+    [DispId(1051211)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcAllowDDE([In()] ref int pDDEAllowed);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051212)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGenerateDDEString([In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrElements);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051213)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetDBMSName();
+    
+    [DispId(1051214)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExplicitLockWithExcluding([In()] int iTableID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrValues, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrNotLockedValues);
+    
+    [DispId(1051215)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterDB([In()] [MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+    
+    [DispId(1051216)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterDBStr([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+    
+    [DispId(1051217)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcCopyFromForeignTable([In()] int iDataGroupID, [In()] int iFromObjectID, [In()] int iToObjectID);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051218)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetKeyValueFromSubstituteKey([In()] int iSubstituteKey, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrKeyValue);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051219)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetSubstituteKeyValue([In()] int iSubstituteKey, [In()] int iObjectID);
+    
+    [DispId(1051220)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetCurrentRecord([In()] int fNew, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrKeyValues, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrValues, [In()] int fDoRequery);
+    
+    [DispId(1051221)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetMaxRecordsReturn([In()] int iMaxRecords);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051222)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetOrderStr();
+    
+    [DispId(1051223)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcNewRecordNoEdit();
+    
+    [DispId(1051224)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetValuesFromDefaultFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(1051225)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterRequeryFromID([In()] [MarshalAs(UnmanagedType.BStr)] string bstrSqlFilter, [In()] int iFilterID);
+    
+    [DispId(1051232)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFilterStrFromSelects([In()] [MarshalAs(UnmanagedType.Struct)] object varrTexts, [In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] object varrJoinPaths, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1051233)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFilterStrFromSelect([In()] [MarshalAs(UnmanagedType.BStr)] string bstrText, [In()] int iObjectID, [In()] int iLinkedID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrJoinPath, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(1051234)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddNewWithNoReposition();
+    
+    [DispId(1051235)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetExcludeInactiveRecords([In()] int iValue);
+    
+    [DispId(1051236)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcBeginTransaction();
+    
+    [DispId(1051237)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCommitTransaction();
+    
+    [DispId(1051238)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcRollbackTransaction();
+    
+    [DispId(1051239)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetAllRecordsInFilter([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrValues, [In()] int iObjectID);
+    
+    [DispId(1051240)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateColumnValueInRecords([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrSetValue, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051241)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetCompleteStrFilter();
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051242)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetFromClause();
+    
+    [DispId(1051243)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcAddDefaultSearchFilter([In()] int iObjectID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(1051244)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetTableNoOfRecords([In()] int iTableID, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(1051245)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetCurrentRowPos();
+    
+    [DispId(1051246)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcRemoveColumnsJoinPath([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrJoinPaths);
+    
+    [DispId(1051247)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcExplicitUnLockEx([In()] int iTableID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvarrValues);
+    
+    [DispId(1051248)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveMetaData();
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051249)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetTableAlias([In()] [MarshalAs(UnmanagedType.BStr)] string bstrTableName, [In()] int isExternalTable, [In()] int iJoinObjectId);
+    
+    [DispId(1051250)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetForeignKeyConstraintIgnoredForJoining([In()] int value);
+    
+    /// <summary>
+    /// The line methods start a DispId range at 1051392, and bcGetAllStrFromLine skips to 1051413.
+    /// </summary>
+    [DispId(1051392)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchFirstLine();
+    
+    [DispId(1051393)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextLine();
+    
+    [DispId(1051394)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchPreviousLine();
+    
+    [DispId(1051395)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchLastLine();
+    
+    [DispId(1051396)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchLine([In()] int iLineNo);
+    
+    [DispId(1051397)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddNewLine();
+    
+    [DispId(1051398)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEditLine();
+    
+    [DispId(1051399)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveLine();
+    
+    [DispId(1051400)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDeleteLine([In()] int iLineNo);
+    
+    [DispId(1051401)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcInsertLine([In()] int iLineNo);
+    
+    [DispId(1051402)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNoOfLines();
+    
+    [DispId(1051403)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetMultiObjectStatus();
+    
+    [DispId(1051404)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateSums([In()] bool boolAdd, [In()] int iObjectID);
+    
+    [DispId(1051405)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateAddedLine();
+    
+    [DispId(1051406)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFinishMultiEditing([In()] bool boolCancel);
+    
+    [DispId(1051407)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcClearRestoreArrays();
+    
+    [DispId(1051408)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    bool bcIsLineBlank();
+    
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [DispId(1051409)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string bcGetStrFromLine([In()] int iObjectID, [In()] int iLine);
+    
+    [DispId(1051410)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNoOfInsertedLines();
+    
+    [DispId(1051411)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetAllStrFromLine([In()] int iLine, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrColumns, [Out()] [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+    
+    [DispId(1051413)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetDefaultActiveColumns([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrDefaultColumns);
+    
+    [DispId(1051414)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetAllExtraColumns([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrExtraColumns);
+    
+    [DispId(1051415)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcValidateLine();
+    
+    [DispId(1051416)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcResetToPrevious();
+    
+    [DispId(1051417)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextMultiLine([In()] int iLineNo, [In()] bool fInitSums);
+    
+    [DispId(1051418)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcChangeLine([In()] int iLineNo);
+    
+    [DispId(1051419)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveAndFinish();
+    
+    [DispId(1051420)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCancelAndFinish();
+    
+    [DispId(1051421)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetXMLFromLine([In()] int iLineNo, [Out()] [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+    
+    [DispId(1051422)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcInitalLoadData([In()] [MarshalAs(UnmanagedType.BStr)] string bstrShowOnlyFilter, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrSortOrder, out int iNoOfRecords);
+    
+    [DispId(1051423)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcIsNewDbMultiActive();
+    
+    /// <summary>
+    /// The order-entry specific members start a DispId range at 3152384, far above the generic
+    /// ranges.
+    /// </summary>
+    [DispId(3152384)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcAddOrderHeadJoiningFields([Out()] [MarshalAs(UnmanagedType.Struct)] out object varrObjectsJoins);
+    
+    [DispId(3152385)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFullJoinForOrderLine();
+    
+    [DispId(3152386)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFullJoinForOrderHead();
+    
+    [DispId(3152387)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFlagAutoOrderNo([In()] int iValue);
+    
+    [DispId(3152388)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetNewOrderNo();
+    
+    [DispId(3152389)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFlagAutoOrderNo(out int iValue);
+    
+    [DispId(3152390)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterOrderCopy([In()] [MarshalAs(UnmanagedType.BStr)] string strFilter);
+    
+    [DispId(3152391)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchFirstOrderLineCopy();
+    
+    [DispId(3152392)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextOrderLineCopy();
+    
+    [DispId(3152393)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchAndUpdateOrder([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectsID, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrValues);
+    
+    [DispId(3152394)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFreshSumValues();
+    
+    [DispId(3152395)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUndoUpdatedValues([In()] [MarshalAs(UnmanagedType.BStr)] string strFilter, [In()] int iLedgerAccountNo);
+    
+    [DispId(3152396)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEstablishNewOrder();
+    
+    [DispId(3152397)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcInitLineSums();
+    
+    [DispId(3152398)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFindStockValue([In()] int fForceRead);
+    
+    [DispId(3152399)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMoveOrderLineCopy([In()] int fCreditNote);
+    
+    [DispId(3152400)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetDeliveryAndRemainderOrderFlag([In()] int fDelivered, [In()] int fRemainder);
+    
+    [DispId(3152401)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcEndTransact([In()] int fValue);
+    
+    [DispId(3152402)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcStartTransactForUpdate();
+    
+    [DispId(3152403)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetQueryOrderNo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(3152404)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcGetQueryOrderNo([Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+    
+    [DispId(3152405)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveOrder(out int iErrorMessage);
+    
+    [DispId(3152406)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCancelOrder();
+    
+    [DispId(3152407)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSaveOrderLine(out int iErrorMessage);
+    
+    [DispId(3152408)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcInitNewOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrderNo);
+    
+    [DispId(3152409)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchExistingOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrOrderNo);
+    
+    [DispId(3152410)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDeleteOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(3152411)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcDeleteOrderLine([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(3152412)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCalcOrderSums();
+    
+    [DispId(3152413)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateSLAccountSumOrder([In()] int iCustomerNo);
+    
+    [DispId(3152414)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetUpdateFlag([In()] int iUpdateType, [In()] int fValue);
+    
+    [DispId(3152415)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetUpdateFlag([In()] int iUpdateType, out int fValue);
+    
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    [DispId(3152416)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    object bcGetSerialNoBusinessComponentPtr();
+    
+    [DispId(3152417)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetNextCellObjectID([In()] int iObjectID, [In()] int iColLotNo, [In()] int iColWareHouse, out int pNextCellObjectID, out int pCoverCells);
+    
+    [DispId(3152418)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcCreateOrder([In()] int iSupplierNo, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrArticle, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrWareHouse, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrQuantity, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrPrice, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrDiscI, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrDiscII, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrDiscIII);
+    
+    [DispId(3152419)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMoveSerialNoCopy([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilterSerialNo);
+    
+    [DispId(3152420)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMoveSerialNoOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilterSerialNo);
+    
+    [DispId(3152421)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMoveOrderLine([In()] int fCreditNote);
+    
+    [DispId(3152422)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterOrder([In()] [MarshalAs(UnmanagedType.BStr)] string strFilter);
+    
+    [DispId(3152423)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchFirstOrderLine();
+    
+    [DispId(3152424)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextOrderLine();
+    
+    [DispId(3152425)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcMinimumJoins([In()] int fYesNo);
+    
+    [DispId(3152426)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateOrderLinesFromOrderHead([In()] [MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+    
+    [DispId(3152427)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetUseArticleTextFlag([In()] int fYesNo);
+    
+    [DispId(3152428)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetJobTypes([In()] [MarshalAs(UnmanagedType.Struct)] object varrJobType, [In()] [MarshalAs(UnmanagedType.Struct)] object varrUpdateFlags);
+    
+    /// <summary>
+    /// The job type array goes in by value. The update flags come back as a new out array, expected
+    /// to be index-aligned with the job types.
+    /// </summary>
+    [DispId(3152429)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetJobTypes([In()] [MarshalAs(UnmanagedType.Struct)] object varrJobType, [Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrUpdateFlags);
+    
+    [DispId(3152431)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetFilterStrToUpdate([Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrPackingList, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrBasisOfInvoice, [Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrSplitLines);
+    
+    [DispId(3152432)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcResetQuantityOnAllLines([In()] int iMode);
+    
+    [DispId(3152433)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void bcSetUseStructureFlag([In()] int fYesNo);
+    
+    [DispId(3152434)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetObjectIDsInForm([In()] [MarshalAs(UnmanagedType.Struct)] object varrObjectIDs);
+    
+    [DispId(3152435)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateFixedOrderValues([In()] int fUpdateCustomerValues, [In()] int fUpdateArticleValues, [In()] int fUpdatePrices, [In()] int fUpdateLocation, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrFixedOrderUpdateObjectIDs, [In()] [MarshalAs(UnmanagedType.Struct)] ref object varrFixedOrderUpdateYesNo, [In()] int fCloseAndFinish);
+    
+    [DispId(3152436)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetFilterOrderHeadCopy([In()] [MarshalAs(UnmanagedType.BStr)] string strFilter);
+    
+    [DispId(3152437)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcMoveOrderHeadCopy([In()] int fCreditNote);
+    
+    [DispId(3152438)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchFirstOrderHeadCopy();
+    
+    [DispId(3152439)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcFetchNextOrderHeadCopy();
+    
+    [DispId(3152440)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetRunningFromExternal([In()] int fExternalRunning);
+    
+    [DispId(3152441)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcBeforeDeleteOrder([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFilter);
+    
+    [DispId(3152442)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcSetCopyingFromArchive([In()] int iValue);
+    
+    [DispId(3152443)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcUpdateOrderValuesForChangedCustomer([In()] int fUpdatePrices);
+    
+    [DispId(3152444)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcValidateSerialNoIsRegistered([Out()] [MarshalAs(UnmanagedType.BStr)] out string pbstrMessage);
+    
+    [DispId(3152445)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int bcGetChangedHeadVsLineUpdateObjectIDs([Out()] [MarshalAs(UnmanagedType.Struct)] out object pvarrChangedHeadVsLineUpdateObjectIDs);
+}

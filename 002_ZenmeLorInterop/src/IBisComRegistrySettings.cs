@@ -1,0 +1,555 @@
+namespace ZenmeLor.Interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The GUID, the member order and the parameter shapes must match the native interface exactly.
+    /// With ComImport, the runtime binds calls by vtable slot, so adding, removing or reordering a
+    /// member shifts every later slot onto the wrong native method.
+    /// </summary>
+    [Guid("DAD83751-7576-11D1-9FE3-0000170003D0")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBisComRegistrySettings : IBisComReport {
+        
+        /// <summary>
+        /// The server comes back as a raw IUnknown wrapped in a runtime callable wrapper. Cast it
+        /// to the interface you need before calling into it.
+        /// </summary>
+        [DispId(1050112)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object bcGetServer();
+        
+        /// <summary>
+        /// No member uses PreserveSig. A failing HRESULT therefore surfaces as a COMException, and
+        /// an int return is the method's own retval, not the HRESULT.
+        /// </summary>
+        [DispId(1050113)]
+        int bcEstablishData();
+        
+        [DispId(1050114)]
+        int bcBindData();
+        
+        [DispId(1050115)]
+        void bcAllocObject([In()] int iObjectID, [In()] int iObjectType, [In()] int iLength);
+        
+        [DispId(1050116)]
+        int bcGetID();
+        
+        /// <summary>
+        /// UnmanagedType.Struct marshals a VARIANT. The object received may be null, a boxed
+        /// scalar, a string or an array, depending on what the server put in it.
+        /// </summary>
+        [DispId(1050117)]
+        void bcGetValue([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        
+        /// <summary>
+        /// Both arguments are VARIANTs, so an array of IDs is passed boxed as an object. The array
+        /// that comes back arrives as a managed array inside the object and must be cast before
+        /// indexing.
+        /// </summary>
+        [DispId(1050118)]
+        void bcGetValues([In(), MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        
+        /// <summary>
+        /// The two out arrays come from separate VARIANTs. Their lengths are not checked against
+        /// each other here, so check them before pairing entries by index.
+        /// </summary>
+        [DispId(1050119)]
+        int bcGetValuesFromBusinessComponent([In()] int iBCID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        
+        [DispId(1050120)]
+        int bcGetValuesFromBCByObjectID([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        
+        [DispId(1050121)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetStr([In()] int iObjectID);
+        
+        [DispId(1050122)]
+        int bcGetInt([In()] int iObjectID);
+        
+        [DispId(1050123)]
+        double bcGetDouble([In()] int iObjectID);
+        
+        [DispId(1050124)]
+        int bcDoesObjectExist([In()] int iObjectID);
+        
+        [DispId(1050125)]
+        short bcGetFieldType([In()] int iObjectID);
+        
+        [DispId(1050126)]
+        int bcGetDataLength([In()] int iObjectID);
+        
+        [DispId(1050127)]
+        int bcIsObjectNumeric([In()] int iObjectID);
+        
+        [DispId(1050128)]
+        void bcGetAllObjectInfo([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrFieldType, [MarshalAs(UnmanagedType.Struct)] out object varrDataLength);
+        
+        [DispId(1050129)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetStrEx([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        
+        [DispId(1050130)]
+        int bcGetIntEx([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        
+        [DispId(1050131)]
+        double bcGetDoubleEx([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string strJoinPath);
+        
+        [DispId(1050132)]
+        void bcGetValueEx([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string strJoinPath, [MarshalAs(UnmanagedType.Struct)] out object retval);
+        
+        /// <summary>
+        /// Because this is ref, the VARIANT is passed by pointer and the server may write a changed
+        /// value back into the caller's variable.
+        /// </summary>
+        [DispId(1050133)]
+        void bcSetValue([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] ref object varValue);
+        
+        [DispId(1050134)]
+        void bcSetValues([In(), MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In(), MarshalAs(UnmanagedType.Struct)] object varValues);
+        
+        [DispId(1050135)]
+        void bcSetInt([In()] int iObjectID, [In()] int iValue);
+        
+        [DispId(1050136)]
+        void bcSetValueFromStr([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        
+        [DispId(1050137)]
+        void bcSetDouble([In()] int iObjectID, [In()] double dValue);
+        
+        [DispId(1050138)]
+        int bcUpdateInt([In()] int iObjectID, [In()] int iValue);
+        
+        [DispId(1050139)]
+        int bcUpdateDouble([In()] int iObjectID, [In()] double dValue);
+        
+        [DispId(1050140)]
+        int bcUpdateStr([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        
+        /// <summary>
+        /// DateTime crosses COM as an OLE DATE. Values outside the OLE date range cannot be
+        /// represented and fail during conversion.
+        /// </summary>
+        [DispId(1050141)]
+        int bcUpdateDate([In()] int iObjectID, [In()] ref DateTime pdate);
+        
+        [DispId(1050142)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetLinkedText([In()] int iLinkedObjectID, [In()] int iObjectID);
+        
+        [DispId(1050143)]
+        int bcValidate(out int iErrorMessage);
+        
+        [DispId(1050144)]
+        int bcIsDirty();
+        
+        [DispId(1050145)]
+        void bcSetDirty([In()] int fDirty);
+        
+        [DispId(1050146)]
+        int bcGetObjectStatus();
+        
+        [DispId(1050147)]
+        int bcGetPositionStatus();
+        
+        /// <summary>
+        /// Here the out array comes before the int argument, unlike most members. Keep this order,
+        /// since the native signature is positional.
+        /// </summary>
+        [DispId(1050148)]
+        void bcGetAllObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int iObjectID);
+        
+        /// <summary>
+        /// The final int is the last parameter, after both out arrays, so it must be supplied last
+        /// in the call.
+        /// </summary>
+        [DispId(1050149)]
+        void bcGetAllConnectedRecords([In()] int iObjectID, [In()] int iTextID, [MarshalAs(UnmanagedType.Struct)] out object varrValue1, [MarshalAs(UnmanagedType.Struct)] out object varrValue2, [In()] int fUseCurrentDataGroup);
+        
+        [DispId(1050150)]
+        int bcGetValuesForObjectID([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrValues, [MarshalAs(UnmanagedType.Struct)] out object varrStrings);
+        
+        [DispId(1050151)]
+        int bcPostRoutine([In()] int iObjectID, out int iMessage);
+        
+        [DispId(1050152)]
+        int bcValueWillBeChanged([In()] int iObjectID);
+        
+        [DispId(1050153)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object bcClone();
+        
+        [DispId(1050154)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetStrFromForeignValue([In()] int iObjectID, [In()] int iTextID, [In(), MarshalAs(UnmanagedType.BStr)] string strValue);
+        
+        [DispId(1050155)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetStrFromForeign([In()] int iObjectID, [In()] int iTextID);
+        
+        [DispId(1050156)]
+        void bcSetObjectStatus([In()] int iObjectStatus);
+        
+        [DispId(1050157)]
+        int bcIsFieldEmpty([In()] int iObjectID);
+        
+        [DispId(1050158)]
+        int bcPreRoutine([In()] int iObjectID, out int iMessage);
+        
+        [DispId(1050159)]
+        int bcGetFilterID();
+        
+        [DispId(1050160)]
+        int bcGetSortOrderID();
+        
+        [DispId(1050161)]
+        int bcGetSaveChangesFlag();
+        
+        [DispId(1050162)]
+        void bcSetSaveChangesFlag([In()] int iValue);
+        
+        [DispId(1050163)]
+        int bcClearSaveChangesFlag();
+        
+        [DispId(1050164)]
+        void bcGetChangedObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [In()] int fReset);
+        
+        [DispId(1050165)]
+        void bcSetLinkedText([In()] int iLinkedObject, [In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string strTemp);
+        
+        [DispId(1050166)]
+        void bcGetPossibleObjectIDsForSelect([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        [DispId(1050167)]
+        int bcExternalEditSave();
+        
+        [DispId(1050168)]
+        void bcGetErrorCode(out int piErrorCode, [MarshalAs(UnmanagedType.BStr)] out string bstrText);
+        
+        [DispId(1050169)]
+        int bcRestoreDataBuffer();
+        
+        [DispId(1050170)]
+        int bcSaveCurrentDataBuffer();
+        
+        [DispId(1050171)]
+        void bcGetConnectedIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        [DispId(1050172)]
+        int bcMakeFreeSearchFilter([In(), MarshalAs(UnmanagedType.BStr)] string bstrText, [MarshalAs(UnmanagedType.BStr)] out string bstrFilter, [In()] int iObjectID);
+        
+        [DispId(1050173)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetMessageText([In()] int iMessageID);
+        
+        [DispId(1050174)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetObjectName([In()] int iObjectID);
+        
+        [DispId(1050175)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetTableObjectName([In()] int iObjectID);
+        
+        [DispId(1050176)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetTableName([In()] int iTableID);
+        
+        [DispId(1050177)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetTableNameFromObjectID([In()] int iObjectID);
+        
+        [DispId(1050178)]
+        int bcIsExternalRecordChanged();
+        
+        [DispId(1050179)]
+        int bcSetGridPrintComp([In()] int iLevel, [In(), MarshalAs(UnmanagedType.IUnknown)] object pBisComLevel, [In(), MarshalAs(UnmanagedType.BStr)] string strFilter, [In(), MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In(), MarshalAs(UnmanagedType.Struct)] object varrPositions);
+        
+        [DispId(1050180)]
+        void bcReadBinary([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrBuffer);
+        
+        [DispId(1050181)]
+        void bcWriteBinary([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] object varrBuffer);
+        
+        /// <summary>
+        /// The size is an unsigned 32-bit value. Casting it to int becomes negative above
+        /// int.MaxValue.
+        /// </summary>
+        [DispId(1050182)]
+        void bcGetBinarySize([In()] int iObjectID, out uint pcbNeeded);
+        
+        [DispId(1050183)]
+        void bcBatchMessage([In()] int iMessageID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrText);
+        
+        [DispId(1050184)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcPutFileStream([In(), MarshalAs(UnmanagedType.Struct)] object varrFileStream);
+        
+        [DispId(1050185)]
+        int bcGetFileStream([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream);
+        
+        [DispId(1050186)]
+        void bcSetOrderOverrideDefault([In(), MarshalAs(UnmanagedType.Struct)] object varrOrderFields);
+        
+        [DispId(1050187)]
+        void bcSetOrderStrOverrideDefault([In(), MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        
+        [DispId(1050188)]
+        int bcGetNewMacroObjectID();
+        
+        /// <summary>
+        /// All four arrays are passed by reference as VARIANTs and may be rewritten by the server
+        /// on return.
+        /// </summary>
+        [DispId(1050189)]
+        void bcSetObjectMacros([In(), MarshalAs(UnmanagedType.Struct)] ref object pvarriFormID, [In(), MarshalAs(UnmanagedType.Struct)] ref object pvarriCtrlID, [In(), MarshalAs(UnmanagedType.Struct)] ref object pvarriObjectID, [In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrbstrMacroText);
+        
+        /// <summary>
+        /// bstrXML is an out BSTR. The managed string is produced from the returned BSTR, so the
+        /// caller never frees it by hand.
+        /// </summary>
+        [DispId(1050190)]
+        int bcXMLGetCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int fNoEmptyRecords, [In(), MarshalAs(UnmanagedType.Struct)] object varrObjectIDs, [In(), MarshalAs(UnmanagedType.Struct)] object varrExpandForeignKeyObjectIDs);
+        
+        [DispId(1050191)]
+        int bcXMLPutString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML, [MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        
+        [DispId(1050192)]
+        int bcXMLPutIntoCurrentRecord([MarshalAs(UnmanagedType.BStr)] out string bstrError);
+        
+        [DispId(1050193)]
+        int bcXMLGetRecords([MarshalAs(UnmanagedType.BStr)] out string bstrXML, [In()] int iStartIndex, [In()] int iEndIndex, [In()] int fNoEmptyRecords);
+        
+        [DispId(1050194)]
+        int bcXMLAppendCurrentRecord([In()] int fNoEmptyRecords, [In(), MarshalAs(UnmanagedType.Struct)] object varrObjectIDs);
+        
+        [DispId(1050195)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcXMLGetAppendBuffer();
+        
+        [DispId(1050196)]
+        void bcReleaseAddOn();
+        
+        [DispId(1050197)]
+        void bcReleaseServer();
+        
+        [DispId(1050198)]
+        int bcXMLGetRecordsWithFilter([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfields, [In()] int fNoEmptyRecords, [In()] int fWildSearch, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        
+        [DispId(1050199)]
+        int bcXMLGetNewRecordDefaultValuesWithFilter([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        
+        [DispId(1050200)]
+        int bcXMLWriteRecordWithFilter([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+        
+        [DispId(1050201)]
+        void bcPutFileStreamFromPath([In(), MarshalAs(UnmanagedType.Struct)] object varrFileStream, [In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(1050202)]
+        int bcGetFileStreamFromPath([MarshalAs(UnmanagedType.Struct)] out object pvarrFileStream, [In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(1050203)]
+        int bcSetRequestedObjectIDs([In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [DispId(1050204)]
+        int bcXMLGetTreeContent([In()] int iFormID, [In()] int iCtrlID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        
+        [DispId(1050205)]
+        int bcXMLReport([In()] int iReportID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [In(), MarshalAs(UnmanagedType.BStr)] string bstrOrder, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        
+        [DispId(1050206)]
+        int bcXMLGetFormInfo([In()] int iFormID, [MarshalAs(UnmanagedType.BStr)] out string bstrXML);
+        
+        [DispId(1050207)]
+        int bcXMLGetGridLine([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLfilter, [MarshalAs(UnmanagedType.BStr)] out string bstrXMLResult);
+        
+        [DispId(1050208)]
+        void bcGetProtectedEnabledObjectIDs([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrEnable);
+        
+        [DispId(1050209)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object bcGetDefaultSearchKeys([In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [DispId(1050210)]
+        int bcGetLogo([In()] int iLogoNo, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoData);
+        
+        [DispId(1050211)]
+        int bcSaveLogo([In(), MarshalAs(UnmanagedType.BStr)] string bstrLogoName, [In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrLogoData);
+        
+        [DispId(1050212)]
+        int bcGetLogoNames([MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNumbers, [MarshalAs(UnmanagedType.Struct)] out object pvarrLogoNames);
+        
+        [DispId(1050213)]
+        int bcSetValuesForObjectID([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] ref object pdwaValues);
+        
+        [DispId(1050214)]
+        int bcGetStatusForObjectIDs([In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrRequestedObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatus, [MarshalAs(UnmanagedType.Struct)] out object pvarrAlternateText);
+        
+        [DispId(1050215)]
+        int bcIsGetStatusForObjectIDsActive();
+        
+        /// <summary>
+        /// Each tree attribute comes back as its own parallel array in a separate VARIANT. Entries
+        /// for one node share the same index across all eight arrays.
+        /// </summary>
+        [DispId(1050216)]
+        int bcGetValuesForTreeView([In()] int iObjectID, [In()] int iParentID, [In()] int fExpandAll, [MarshalAs(UnmanagedType.Struct)] out object pdwarrNodeID, [MarshalAs(UnmanagedType.Struct)] out object pdwarrParentID, [MarshalAs(UnmanagedType.Struct)] out object pstrarrText, [MarshalAs(UnmanagedType.Struct)] out object pfarrChecked, [MarshalAs(UnmanagedType.Struct)] out object pstrarrNodeData, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSortRule, [MarshalAs(UnmanagedType.Struct)] out object pdwarrIcon, [MarshalAs(UnmanagedType.Struct)] out object pdwarrSelectedIcon);
+        
+        [DispId(1050217)]
+        int bcGetStatusRequieredFields([MarshalAs(UnmanagedType.Struct)] out object pvarrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusForField, [MarshalAs(UnmanagedType.Struct)] out object pvarrStatusText);
+        
+        /// <summary>
+        /// DispIds jump from 1050217 to 1050224 here. Keep the numbers as declared, because
+        /// late-bound callers dispatch by DispId rather than by position.
+        /// </summary>
+        [DispId(1050224)]
+        int bcGetRecordColorColumn();
+        
+        [DispId(1050225)]
+        void bcSetUniqueFormIdentifier([In()] int iUniqueFormIdentifier);
+        
+        /// <summary>
+        /// The return value is marshalled as an OLE DATE, so the same range limit as bcUpdateDate
+        /// applies.
+        /// </summary>
+        [DispId(1050226)]
+        DateTime bcGetTimeStamp([In()] int iObjectID);
+        
+        /// <summary>
+        /// Unlike bcUpdateDate, the DateTime here is passed by value.
+        /// </summary>
+        [DispId(1050227)]
+        void bcSetTimeStamp([In()] int iObjectID, [In()] DateTime dValue);
+        
+        [DispId(1050228)]
+        int bcEstablishDataEx([In()] int iUniqueDatabaseID);
+        
+        [DispId(1050229)]
+        int bcDoesObjectExistEx([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrJoinPath);
+        
+        [DispId(1050230)]
+        void bcReportAddOnProgress([In()] int id, [In(), MarshalAs(UnmanagedType.BStr)] string description);
+        
+        [DispId(1050231)]
+        void bcSetTempFileName([In(), MarshalAs(UnmanagedType.BStr)] string tempFileName);
+        
+        [DispId(1050232)]
+        int bcIsPostRoutineReturnValueOK([In()] int iReturn, [In()] int iMessage, [In()] int iObjectID);
+        
+        [DispId(1050233)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGenericInterfaceMethod([In(), MarshalAs(UnmanagedType.BStr)] string bstrName, [In(), MarshalAs(UnmanagedType.BStr)] string bstrInput);
+        
+        [DispId(1050234)]
+        void bcGetAllObjectsJoinPaths([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths);
+        
+        [DispId(1050235)]
+        int bcRefreshValues([In(), MarshalAs(UnmanagedType.Struct)] ref object pvarrObjectIDs);
+        
+        [DispId(1050236)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string bcGetPrintFileAttachments();
+        
+        [DispId(1050237)]
+        void bcGetSearchFilterStr([In()] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [DispId(1050238)]
+        void bcGetSearchExtraFilterStr([In()] int iObjectID, [MarshalAs(UnmanagedType.BStr)] out string pbstrFilter);
+        
+        [DispId(1050239)]
+        int bcGetValuesFromBCByObjectIDEx([In()] int iObjectID, [MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs, [MarshalAs(UnmanagedType.Struct)] out object varrJoinPaths, [MarshalAs(UnmanagedType.Struct)] out object varrValues);
+        
+        [DispId(1050240)]
+        void bcGetRequiredObjectIDs([MarshalAs(UnmanagedType.Struct)] out object varrObjectIDs);
+        
+        /// <summary>
+        /// The report-line members start a new DispId block at 1050368. Leave the gap after 1050240
+        /// unfilled so the DispIds stay aligned with the native type information.
+        /// </summary>
+        [DispId(1050368)]
+        int bcGetFirstReportLine(out int iTypeOfDetailLine);
+        
+        [DispId(1050369)]
+        int bcGetLastReportLine(out int iTypeOfDetailLine);
+        
+        [DispId(1050370)]
+        int bcGetNextReportLine(out int iTypeOfDetailLine);
+        
+        [DispId(1050371)]
+        int bcGetPrevReportLine(out int iTypeOfDetailLine);
+        
+        [DispId(1050372)]
+        int bcGetCurrReportLine(out int iTypeOfDetailLine);
+        
+        /// <summary>
+        /// Both arguments are ref, so the server pointer and the uint value are passed by address
+        /// and may be changed by the callee.
+        /// </summary>
+        [DispId(1050373)]
+        void bcSetServer([In(), MarshalAs(UnmanagedType.IUnknown)] ref object pServer, [In()] ref uint pServerObject);
+        
+        [DispId(1050374)]
+        int bcSetReportFilter([In(), MarshalAs(UnmanagedType.Struct)] object varrFilter);
+        
+        [DispId(1050375)]
+        void bcSetReportOrder([In(), MarshalAs(UnmanagedType.BStr)] string bstrOrder);
+        
+        [DispId(1050376)]
+        void bcGetSelectArray([MarshalAs(UnmanagedType.Struct)] out object varrFilter);
+        
+        [DispId(1050377)]
+        void bcInitReport();
+        
+        [DispId(1050378)]
+        void bcReportBreakObjects([In(), MarshalAs(UnmanagedType.Struct)] object varrObjectsIDs);
+        
+        [DispId(1050379)]
+        void bcPrePrintBreakHeader([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] object varValue);
+        
+        [DispId(1050380)]
+        void bcPrePrintBreakFooter([In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] object varValue);
+        
+        [DispId(1050381)]
+        void bcPreStartOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+        
+        [DispId(1050382)]
+        void bcPreEndOfPage([In()] int iCurrentPage, out int iTypeOfDetailLine);
+        
+        [DispId(1050383)]
+        int bcPrePrintField([In()] int iObjectID);
+        
+        [DispId(1050384)]
+        int bcPrePrintGiro();
+        
+        [DispId(1050385)]
+        int bcForceNewPage();
+        
+        [DispId(1050386)]
+        int bcIsBreakForced();
+        
+        [DispId(1050387)]
+        int bcAddJoiningFieldsFromRequestedObjectIDs([In(), MarshalAs(UnmanagedType.Struct)] ref object varrObjectIDs);
+        
+        [DispId(1050388)]
+        void bcSetFirstReportLineCalled();
+        
+        /// <summary>
+        /// The VARIANT here is passed in by value, unlike the ref VARIANTs elsewhere, so changes
+        /// made by the server are not seen by the caller.
+        /// </summary>
+        [DispId(1050389)]
+        int bcGetBreakFooterLine([In()] int iBreakLevel, [In()] int iObjectID, [In(), MarshalAs(UnmanagedType.Struct)] object varValue);
+        
+        /// <summary>
+        /// The last two members use a separate DispId block starting at 1053184. Append new members
+        /// after them, never between existing ones, so the vtable slots already in use stay where
+        /// they are.
+        /// </summary>
+        [DispId(1053184)]
+        void bcSetRegistrySettings();
+        
+        [DispId(1053185)]
+        void bcAddUnregistredAOsToClient();
+    }
+}

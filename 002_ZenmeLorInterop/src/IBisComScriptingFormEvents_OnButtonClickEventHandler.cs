@@ -1,0 +1,2 @@
+using System;namespace ZenmeLor.Interop{	public delegate void IBisComScriptingFormEvents_OnButtonClickEventHandler(
+			int A_1);}

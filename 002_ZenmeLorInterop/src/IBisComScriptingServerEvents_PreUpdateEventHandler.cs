@@ -1,0 +1,1 @@
+using System;namespace ZenmeLor.Interop{	public delegate void IBisComScriptingServerEvents_PreUpdateEventHandler();}

@@ -1,0 +1,48 @@
+namespace ZenmeLor.Interop {
+
+
+    /// <summary>
+    /// Tax code fields, all above 19000000.
+    /// </summary>
+    public enum __MIDL___MIDL_itf_melnezo_0000_0000_0457 {
+        
+        TXC_UtilityBits = 19000899,
+        
+        TXC_LastUpdate = 19000900,
+        
+        TXC_LastUpdatedBy = 19000901,
+        
+        TXC_Created = 19000902,
+        
+        TXC_CreatedBy = 19000903,
+        
+        TXC_TaxCodeId = 19000904,
+        
+        TXC_TaxClass = 19000905,
+        
+        TXC_VatCodeRef = 19000906,
+        
+        TXC_MDM_PublicId = 19000907,
+        
+        TXC_MDM_ExternalId = 19000908,
+        
+        TXC_MDM_Deleted = 19000909,
+        
+        TXC_MDM_Version = 19000910,
+        
+        TXC_MDM_SyncVersion = 19000911,
+        
+        TXC_IsDeleted = 19000912,
+        
+        TXC_LastUploadDataStorage = 19000913,
+        
+        /// <summary>
+        /// The "High" members are the only ones outside the consecutive run 19000899–19000913.
+        /// </summary>
+        TXC_MDM_DeletedHigh = 19001423,
+        
+        TXC_MDM_VersionHigh = 19001424,
+        
+        TXC_MDM_SyncVersionHigh = 19001425,
+    }
+}

@@ -1,0 +1,24 @@
+namespace ZenmeLor.Interop
+{
+    /// <summary>
+    /// Each member's value is the numeric field code sent to the backend, so a number must never be
+    /// changed or reused for another member.
+    /// </summary>
+    public enum EinvoiceParameters_Properties
+    {
+        EIP_UniqueNo = 6444,
+        EIP_BankConNo = 6445,
+        EIP_ClientID = 6446,
+        EIP_InvoiceFileName = 6447,
+        EIP_EnrollmentReplyFileName = 6448,
+        EIP_ClientReference = 6451,
+        EIP_InvoiceTemplateFileName = 6526,
+        EIP_EinvoiceActiveYesNo = 6529,
+        EIP_EinvoiceTestOnlyYesNo = 6530,
+        EIP_PrintProfileNo = 6536,
+        EIP_ReceiptFileName = 6537,
+        EIP_LastBBSShipmentNo = 6544,
+        EIP_FileFormat = 6548,
+        EIP_ValidationRulesID = 7188
+    }
+}
