@@ -9,7 +9,7 @@ namespace ZenmeLor.Interop
 	/// AutoReportIntegrationServerComponent()" and get an instance of the COM class. If either GUID
 	/// is changed on its own, activation no longer reaches the registered component.
 	/// </summary>
-	[Guid("2E4698F0-DC99-405A-AA5F-5B8BBC05C76E"), CoClass(typeof(AutoReportIntegrationServerComponentClass))]
+	[ComImport, Guid("2E4698F0-DC99-405A-AA5F-5B8BBC05C76E"), CoClass(typeof(AutoReportIntegrationServerComponentClass))]
 	public interface AutoReportIntegrationServerComponent : IBisComAutoReportIntegration, IBisCom
 	{
 	}

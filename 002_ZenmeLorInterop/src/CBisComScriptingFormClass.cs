@@ -28,5 +28,9 @@ namespace ZenmeLor.Interop
         [DispId(1057281)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetValue([In] int iObjectID, [Out] [MarshalAs(UnmanagedType.Struct)] out object vtValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnButtonClick(IBisComScriptingFormEvents_OnButtonClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnButtonClick(IBisComScriptingFormEvents_OnButtonClickEventHandler A_1);
     }
 }

@@ -28,5 +28,37 @@ namespace ZenmeLor.Interop
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetValue([In] int iObjectID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Function(IBisComScriptingServerEvents_FunctionEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Function(IBisComScriptingServerEvents_FunctionEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PostChange(IBisComScriptingServerEvents_PostChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PostChange(IBisComScriptingServerEvents_PostChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PostFetchDone(IBisComScriptingServerEvents_PostFetchDoneEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PostFetchDone(IBisComScriptingServerEvents_PostFetchDoneEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PostInitData(IBisComScriptingServerEvents_PostInitDataEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PostInitData(IBisComScriptingServerEvents_PostInitDataEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PreAddNew(IBisComScriptingServerEvents_PreAddNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PreAddNew(IBisComScriptingServerEvents_PreAddNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PreDeleteEqual(IBisComScriptingServerEvents_PreDeleteEqualEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PreDeleteEqual(IBisComScriptingServerEvents_PreDeleteEqualEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PreSaveRecord(IBisComScriptingServerEvents_PreSaveRecordEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PreSaveRecord(IBisComScriptingServerEvents_PreSaveRecordEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PreUpdate(IBisComScriptingServerEvents_PreUpdateEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PreUpdate(IBisComScriptingServerEvents_PreUpdateEventHandler A_1);
     }
 }

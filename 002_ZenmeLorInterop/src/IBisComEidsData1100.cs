@@ -4,13 +4,7 @@ namespace ZenmeLor.Interop
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  /// <remarks>
-	///  Guid: 21691E8D-38DE-42B0-AFCC-4178E2F745AF
-	/// </remarks>
-  [ComImport()]
-  [Guid("21691E8D-38DE-42B0-AFCC-4178E2F745AF")]
-  [TypeLibType(4096)]
-  public interface IBisComEidsData1100 : IBisCom
+  public partial interface IBisComEidsData1100 : IBisCom
   {
     /// <summary>
     /// These report-line members extend IBisCom, and their DispIds continue its numbering from

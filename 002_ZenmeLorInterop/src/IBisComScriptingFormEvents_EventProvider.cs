@@ -134,7 +134,6 @@ namespace ZenmeLor.Interop {
 
         public void Dispose()
         {
-            this.Finalize(); 
             // Tells the garbage collector not to run this object's finalizer later.
             GC.SuppressFinalize(this); 
         }

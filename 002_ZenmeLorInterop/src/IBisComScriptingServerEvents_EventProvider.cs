@@ -636,7 +636,6 @@ namespace ZenmeLor.Interop {
 
         public void Dispose()
         {
-            this.Finalize(); 
             // Tells the garbage collector not to run the finalizer for this instance again.
             GC.SuppressFinalize(this); 
         }

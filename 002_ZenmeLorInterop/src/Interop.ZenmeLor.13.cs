@@ -114,13 +114,6 @@ namespace ZenmeLor.Interop
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OnButtonClick([In] int iObjectID);
 	}
-	/// <summary>
-	/// Hidden from COM; this delegate mirrors OnButtonClick so .NET code can subscribe to the event
-	/// with the same parameter.
-	/// </summary>
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void IBisComScriptingFormEvents_OnButtonClickEventHandler([In] int iObjectID);
 	[ComImport]
 	[Guid("AA7700ED-39E6-4662-B862-CC30BE9E7074")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -155,7 +148,7 @@ namespace ZenmeLor.Interop
 		/// </summary>
 		[DispId(1057795)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void PostChange([In] int iObjectID, [MarshalAs(UnmanagedType.Struct), In, Out] ref object vtdwarrChanged, [MarshalAs(UnmanagedType.Struct)] out object pvtRet);
+		void PostChange([In] int iObjectID, [MarshalAs(UnmanagedType.Struct), In, Out] ref object vtdwarrChanged, [MarshalAs(UnmanagedType.Struct)] ref object pvtRet);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1057796)]
@@ -187,37 +180,6 @@ namespace ZenmeLor.Interop
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1057802)]
-		void Function([In] int iFunctionID, [MarshalAs(UnmanagedType.BStr), In] string bstrParamIn, [MarshalAs(UnmanagedType.BStr), In, Out] ref string bstrParamOut, [MarshalAs(UnmanagedType.Struct)] out object pvtRet);
+		void Function([In] int iFunctionID, [MarshalAs(UnmanagedType.BStr), In] string bstrParamIn, [MarshalAs(UnmanagedType.BStr), In, Out] ref string bstrParamOut, [MarshalAs(UnmanagedType.Struct)] ref object pvtRet);
 	}
-	/// <summary>
-	/// Hidden from COM; the parameter list and marshalling must stay identical to Function or the
-	/// event bridge cannot bind.
-	/// </summary>
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void IBisComScriptingServerEvents_FunctionEventHandler([In] int iFunctionID, [MarshalAs(UnmanagedType.BStr), In] string bstrParamIn, [MarshalAs(UnmanagedType.BStr), In, Out] ref string bstrParamOut, [MarshalAs(UnmanagedType.Struct)] out object pvtRet);
-	/// <summary>
-	/// Must match PostChange exactly, including the ref and out marshalling.
-	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[ComVisible(false)]
-	public delegate void IBisComScriptingServerEvents_PostChangeEventHandler([In] int iObjectID, [MarshalAs(UnmanagedType.Struct), In, Out] ref object vtdwarrChanged, [MarshalAs(UnmanagedType.Struct)] out object pvtRet);
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void IBisComScriptingServerEvents_PostFetchDoneEventHandler();
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[ComVisible(false)]
-	public delegate void IBisComScriptingServerEvents_PostInitDataEventHandler();
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void IBisComScriptingServerEvents_PreAddNewEventHandler();
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[ComVisible(false)]
-	public delegate void IBisComScriptingServerEvents_PreDeleteEqualEventHandler();
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public delegate void IBisComScriptingServerEvents_PreSaveRecordEventHandler();
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[ComVisible(false)]
-	public delegate void IBisComScriptingServerEvents_PreUpdateEventHandler();
 }

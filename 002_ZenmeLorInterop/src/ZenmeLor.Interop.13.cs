@@ -1,4 +1,3 @@
-[assembly: System.Reflection.AssemblyVersion("1.0.0.0")]
 namespace ZenmeLor.Interop
 {
     using System;

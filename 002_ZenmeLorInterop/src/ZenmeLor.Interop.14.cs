@@ -13,7 +13,7 @@ namespace ZenmeLor.Interop
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("3224B206-CA12-4733-96FD-71252B08807A")]
-	public interface IBisComEidsData1100 : IBisComEidsData
+	public partial interface IBisComEidsData1100 : IBisComEidsData
 	{
 		/// <summary>
 		/// Late-bound calls are resolved through these DispIds, not through method names. Each

@@ -1,4 +1,3 @@
-[assembly: System.Reflection.AssemblyVersion("1.0.0.0")]
 namespace ZenmeLor.Interop {
   /// <summary>
   /// Declares the managed wrapper for a COM class. The runtime makes the object, and every extern

@@ -1,0 +1,6 @@
+namespace ZenmeLor.Interop
+{
+	public interface IBisComSetupReporting
+	{
+	}
+}
