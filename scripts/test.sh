@@ -3,10 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 
-if ! command -v mono >/dev/null || ! command -v mono-service >/dev/null; then
-    apt-get update -qq
-    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete >/dev/null
-fi
+bash scripts/require-mono.sh
 
 dotnet build ElbeDor.sln -nologo -v:q
 
