@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 
 bash scripts/require-mono.sh
-dotnet build ElbeDor.sln -nologo -v:q
+dotnet build ElbeDor.sln -nologo -v:q -clp:ErrorsOnly
 
 bin=$PWD/003_ElbeDorIntegrationService/bin/Debug/net48
 cp stubs/GalbemexGlobal/bin/Debug/net48/GalbemexGlobal.dll "$bin/"

@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 
 bash scripts/require-mono.sh
 
-dotnet build ElbeDor.sln -nologo -v:q
+dotnet build ElbeDor.sln -nologo -v:q -clp:ErrorsOnly
 
 results=$(mktemp -d)
 export MONO_EVENTLOG_TYPE="local:$results/eventlog"
