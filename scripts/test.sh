@@ -8,7 +8,6 @@ bash scripts/require-mono.sh
 dotnet build ElbeDor.sln -nologo -v:q -clp:ErrorsOnly
 
 results=$(mktemp -d)
-export MONO_EVENTLOG_TYPE="local:$results/eventlog"
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe)
 assemblies=()
 for project in $(dotnet sln ElbeDor.sln list | grep '^tests/'); do
