@@ -80,6 +80,10 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 // Count is read before any removal. Only the first matching sink is removed, and
                 // the loop then breaks.
                 int count = m_aEventSinkHelpers.Count;
