@@ -90,7 +90,7 @@ namespace ZenmeLor.Interop {
             try
             {
                 // The count covers sinks of every event kind, not only Function sinks.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -166,7 +166,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -237,7 +237,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -307,7 +307,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -377,7 +377,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -447,7 +447,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -516,7 +516,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
@@ -588,7 +588,7 @@ namespace ZenmeLor.Interop {
             Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int cpt = 0; cpt < count; cpt++)
                 {
                     IBisComScriptingServerEvents_SinkHelper eventSinkHelper = (IBisComScriptingServerEvents_SinkHelper) m_aEventSinkHelpers[cpt];
