@@ -2670,7 +2670,7 @@ namespace ZenmeLor.Interop
          */
         [DispId(3162633)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        int bcGetNextBatchMessage([In, MarshalAs(UnmanagedType.BStr)] ref string pbstrMessage, [In] ref int iMessageType);
+        int bcGetNextBatchMessage([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrMessage, [In, Out] ref int iMessageType);
 
         /// <summary>
         /// This returns the name of the bank file used by the import.
