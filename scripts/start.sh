@@ -8,7 +8,7 @@ cd "$(dirname "$0")/.."
 bash scripts/require-mono.sh
 dotnet build ElbeDor.sln -nologo -v:q -clp:ErrorsOnly
 
-bin=$PWD/003_ElbeDorIntegrationService/bin/Debug/net48
+bin=$PWD/ElbeDor.Integration.Service/bin/Debug/net48
 cp stubs/GalbemexGlobal/bin/Debug/net48/GalbemexGlobal.dll "$bin/"
 
 mono stubs/ElbeDorApi/bin/Debug/net48/ElbeDorApi.exe http://127.0.0.1:5080/ stubs/ElbeDorApi/data &
