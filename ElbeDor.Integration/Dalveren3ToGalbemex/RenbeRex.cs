@@ -24,7 +24,7 @@ namespace ElbeDor.Integration.Dalveren3ToGalbemex
             var client = new global::ElbeDor.Integration.Configuration.Client.ConfigurationService(apiAddress);
             var configuration = new global::ElbeDor.Integration.Configuration.ObtaZo.Client.ConfigurationService(client).Get(apiKey);
 
-            dynamic server = Interaction.CreateObject("ZenmeLor.GlobalServerComponent") as dynamic;
+            dynamic server = Interaction.CreateObject("ZenmeLor.GlobalServerComponent");
             int logon = server.bcLogon(configuration.ObtaZoDataConnection, configuration.ObtaZoUserName, configuration.ObtaZoPassword, string.Empty);
             if (logon != 0)
             {
@@ -67,7 +67,7 @@ namespace ElbeDor.Integration.Dalveren3ToGalbemex
         /// </summary>
         private static dynamic Component(dynamic server, GLOBAL_Components component)
         {
-            dynamic navigate = Interaction.CreateObject("ZenmeLor.BusinessComponentNavigate") as dynamic;
+            dynamic navigate = Interaction.CreateObject("ZenmeLor.BusinessComponentNavigate");
             object serverObject = server;
             uint componentId = (uint)component;
             navigate.bcSetServer(ref serverObject, ref componentId);
