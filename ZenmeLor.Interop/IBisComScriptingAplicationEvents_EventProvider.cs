@@ -16,12 +16,10 @@ namespace ZenmeLor.Interop {
         /// </summary>
         private void Init()
         {
-                UCOMIConnectionPoint ConnectionPoint = null;
 				// Interface identifier of the application event interface as 16 bytes. It must
 				// match the source's outgoing interface.
 				Guid g = new Guid(new byte[] { 13, 62, 133, 248, 128, 226, 127, 64, 152, 103, 219, 17, 212, 228, 4, 77 });
-                m_ConnectionPointContainer.FindConnectionPoint(ref g, out ConnectionPoint);
-                m_ConnectionPoint = (UCOMIConnectionPoint) ConnectionPoint;
+                m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -29,12 +29,10 @@ namespace ZenmeLor.Interop {
         /// </summary>
         private void Init()
         {
-                UCOMIConnectionPoint ConnectionPoint = null;
 				// Interface identifier of the form event interface, built from its 16 bytes. It
 				// must match the source's outgoing interface, or FindConnectionPoint fails.
 				Guid g = new Guid(new byte[] { 40, 40, 214, 107, 216, 103, 9, 72, 168, 107, 19, 106, 6, 64, 249, 34 });
-                m_ConnectionPointContainer.FindConnectionPoint(ref g, out ConnectionPoint);
-                m_ConnectionPoint = (UCOMIConnectionPoint) ConnectionPoint;
+                m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -54,12 +52,9 @@ namespace ZenmeLor.Interop {
                 // Each handler gets its own sink and cookie, so the same delegate added twice is
                 // advised twice.
                 IBisComScriptingFormEvents_SinkHelper EventSinkHelper = new IBisComScriptingFormEvents_SinkHelper();
-                int Cookie = 0;
                 // Advise runs before the delegate is assigned. A click that arrives in between
                 // reaches a sink with a null delegate and is dropped.
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					EventSinkHelper.m_OnButtonClickDelegate =  A_1;
 

@@ -28,12 +28,10 @@ namespace ZenmeLor.Interop {
         /// </summary>
         private void Init()
         {
-                UCOMIConnectionPoint ConnectionPoint = null;
 				// Interface identifier of the server event interface as 16 bytes. It must match
 				// the source's outgoing interface, or FindConnectionPoint fails.
 				Guid g = new Guid(new byte[] { 92, 240, 136, 198, 205, 119, 167, 65, 162, 119, 189, 47, 57, 16, 237, 148 });
-                m_ConnectionPointContainer.FindConnectionPoint(ref g, out ConnectionPoint);
-                m_ConnectionPoint = (UCOMIConnectionPoint) ConnectionPoint;
+                m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -55,13 +53,10 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
                 // The sink is advised for the whole interface, so the COM source calls it for
                 // every event. Only the Function delegate is set; the other events hit null checks
                 // and do nothing.
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// Assigned after Advise. A Function event that arrives before this line finds
 					// no delegate and is ignored.
@@ -139,11 +134,8 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
                 // The sink receives every server event, but only PostFetchDone reaches a handler.
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PostFetchDone event that arrives before this assignment is dropped.
 					EventSinkHelper.m_PostFetchDoneDelegate =  A_1;
@@ -210,10 +202,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PreUpdate event that arrives between Advise and this assignment is
 					// ignored.
@@ -280,10 +269,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PreSaveRecord event that arrives before this assignment finds null and is
 					// dropped.
@@ -351,10 +337,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PostInitData event that arrives before this assignment is ignored.
 					EventSinkHelper.m_PostInitDataDelegate =  A_1;
@@ -421,10 +404,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PreDeleteEqual event that arrives before this assignment is dropped.
 					EventSinkHelper.m_PreDeleteEqualDelegate =  A_1;
@@ -490,10 +470,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PreAddNew event that arrives before this assignment is ignored.
 					EventSinkHelper.m_PreAddNewDelegate =  A_1;
@@ -561,10 +538,7 @@ namespace ZenmeLor.Interop {
                     Init();
                 }
                 IBisComScriptingServerEvents_SinkHelper EventSinkHelper = new IBisComScriptingServerEvents_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(EventSinkHelper, out Cookie);
-
-                EventSinkHelper.m_dwCookie = Cookie;
+                m_ConnectionPoint.Advise(EventSinkHelper, out EventSinkHelper.m_dwCookie);
 
 					// A PostChange event that arrives before this assignment keeps its
 					// by-reference values unchanged.
