@@ -26,7 +26,7 @@ namespace ElbeDor.Integration.Dalveren3ToGalbemex
 
             dynamic server = Interaction.CreateObject("ZenmeLor.GlobalServerComponent");
             int logon = server.bcLogon(configuration.ObtaZoDataConnection, configuration.ObtaZoUserName, configuration.ObtaZoPassword, string.Empty);
-            if (logon != 0)
+            if (logon != (int)Enum_AO_Returns.CAO_OK)
             {
                 throw new InvalidOperationException(string.Format("Logon to the Galbemex Global data connection '{0}' failed: {1}.", configuration.ObtaZoDataConnection, logon));
             }
@@ -77,7 +77,7 @@ namespace ElbeDor.Integration.Dalveren3ToGalbemex
         private static void Save(dynamic navigate, Invoice invoice)
         {
             int result = navigate.bcSaveRecord();
-            if (result != 0)
+            if (result != (int)Enum_AO_Returns.CAO_OK)
             {
                 throw new InvalidOperationException(string.Format("Galbemex Global did not save a record of the customer order for invoice {0}: {1}.", invoice.InvoiceNo, result));
             }

@@ -42,7 +42,7 @@ namespace GalbemexGlobal
         public int bcNewRecord()
         {
             _record = new Dictionary<int, string>();
-            return 0;
+            return (int)Enum_AO_Returns.CAO_OK;
         }
 
         /// <summary>
@@ -53,12 +53,12 @@ namespace GalbemexGlobal
             int keyField;
             if (!KeyFields.TryGetValue(_component, out keyField))
             {
-                return 1;
+                return (int)Enum_AO_Returns.CAO_ERR_PARAMETERS;
             }
 
             var keys = ReadRecords().Select(r => int.Parse(r[keyField], CultureInfo.InvariantCulture));
             _record[keyField] = (keys.DefaultIfEmpty(0).Max() + 1).ToString(CultureInfo.InvariantCulture);
-            return 0;
+            return (int)Enum_AO_Returns.CAO_OK;
         }
 
         public void bcSetValueFromStr(int iObjectID, string bstrValue)
@@ -88,7 +88,7 @@ namespace GalbemexGlobal
         {
             var line = string.Join("\t", _record.Select(f => f.Key.ToString(CultureInfo.InvariantCulture) + "=" + f.Value));
             File.AppendAllText(_table, line + Environment.NewLine);
-            return 0;
+            return (int)Enum_AO_Returns.CAO_OK;
         }
 
         private IEnumerable<Dictionary<int, string>> ReadRecords()

@@ -2,6 +2,7 @@
 // which here is a folder holding one text file per table.
 using System.IO;
 using System.Runtime.InteropServices;
+using ZenmeLor.Interop;
 
 namespace GalbemexGlobal
 {
@@ -12,18 +13,18 @@ namespace GalbemexGlobal
         internal string DataConnection { get; private set; }
 
         /// <summary>
-        /// Answers 0 when the data connection folder exists, 1 when it does not. No licence is
-        /// checked.
+        /// Answers CAO_OK when the data connection folder exists, CAO_DATABASE_OPEN_FAILURE when it
+        /// does not. No licence is checked.
         /// </summary>
         public int bcLogon(string strDataConnection, string strUser, string strPassword, string strLicenseKey)
         {
             if (!Directory.Exists(strDataConnection))
             {
-                return 1;
+                return (int)Enum_AO_Returns.CAO_DATABASE_OPEN_FAILURE;
             }
 
             DataConnection = strDataConnection;
-            return 0;
+            return (int)Enum_AO_Returns.CAO_OK;
         }
     }
 }
