@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 namespace ZenmeLor.Interop
 {
     /// <summary>
-    /// The file is named IBisCom, but the interface declared here is IBisComReport. Its GUID is one
-    /// digit away from the class GUID and must be registered separately.
+    /// Its GUID is one digit away from the class GUID and must be registered separately.
     /// </summary>
     [Guid("A3EA13F6-CD10-11D0-B3BB-00609790FF16")]
     [TypeLibType(TypeLibTypeFlags.FOleAutomation | 
