@@ -37,12 +37,7 @@ namespace ZenmeLor.Interop
                 [In] int iObjectType, 
                 [In] int iLength);
 
-    /// <summary>
-    /// bcGetID and bcGetStr both declare DispId 1145656331. Late-bound dispatch resolves by that
-    /// number alone, so callers using dispatch cannot rely on the name to reach the intended
-    /// member.
-    /// </summary>
-    [DispId(1145656331)]
+    [DispId(1145656322)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     int bcGetID();
 

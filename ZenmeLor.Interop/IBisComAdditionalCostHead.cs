@@ -9,8 +9,7 @@ namespace ZenmeLor.Interop
     /// vtable slot matching each method's position, so reordering, inserting or removing members
     /// sends early-bound calls to the wrong native method. TypeLibType 4160 combines the
     /// Dispatchable and Dual flags, so the same members are also reachable by DispId through late
-    /// binding. Members of IBisComNavigate are not re-declared here, and nothing here adds slots
-    /// for them.
+    /// binding. The members of IBisComNavigate are re-declared first, in its order.
     /// </summary>
     [ComImport]
     [Guid("E66D3FFB-8F3B-4C69-A44D-8FABFBA4E454")]
